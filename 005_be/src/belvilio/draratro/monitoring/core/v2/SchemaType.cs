@@ -1,0 +1,77 @@
+using ikvm.@internal;
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.Serialization;
+using System.Security;
+using javax.xml.bind.annotation;
+using IKVM.Attributes;
+
+namespace be.belvilio.draratro.monitoring.core.v2
+{
+	/// <summary>
+	/// Schema version marker, written as a Value attribute.
+	/// </summary>
+	[Implements(new string[] { "java.io.Serializable" })]
+	[XmlAccessorType(XmlAccessType.FIELD)]
+	[XmlType(Name = "SchemaType")]
+	[Serializable]
+	public class SchemaType : object, ISerializable, global::java.io.Serializable.__Interface
+	{
+		private const long serialVersionUID = 1L;
+
+		[XmlAttribute(Name = "Value")]
+		protected internal string value;
+
+		[LineNumberTable(41)]
+		public SchemaType()
+		{
+		}
+
+		// A missing attribute reads as "1.2" but is not stored, so the field stays null and
+		// nothing is written until setValue.
+		[LineNumberTable(new byte[] { 159, 128, 130, 108, 135 })]
+		public virtual string getValue()
+		{
+			if (value == null)
+			{
+				return "1.2";
+			}
+			return value;
+		}
+
+		// Setting null restores the "1.2" default on read and drops the attribute on write.
+		[LineNumberTable(new byte[] { 159, 124, 130, 104 })]
+		public virtual void setValue(string value)
+		{
+			this.value = value;
+		}
+
+		[HideFromJava]
+		public static implicit operator global::java.io.Serializable(SchemaType i)
+		{
+			global::java.io.Serializable result = default(global::java.io.Serializable);
+			result.__n419d09ce27d40ccf8a2fb2a7 = i;
+			return result;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[HideFromJava]
+		[SecurityCritical]
+		protected virtual void GetObjectData(SerializationInfo i, StreamingContext v)
+		{
+			Serialization.writeObject(this, i);
+		}
+
+		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		{
+			GetObjectData(p0, p1);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[HideFromJava]
+		protected SchemaType(SerializationInfo i, StreamingContext v)
+		{
+			Serialization.readObject(this, i);
+		}
+	}
+}

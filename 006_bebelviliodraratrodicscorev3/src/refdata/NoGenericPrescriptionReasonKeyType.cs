@@ -1,0 +1,45 @@
+using System;
+
+namespace be.belvilio.draratro.dics.core.v3.refdata
+{
+	/// <remarks>
+	/// <p>Java class for NoGenericPrescriptionReasonKeyType complex type.
+	/// 
+	/// <p>The following schema fragment specifies the expected content contained within this class.
+	/// 
+	/// <pre>
+	/// &lt;complexType name="NoGenericPrescriptionReasonKeyType">
+	///   &lt;complexContent>
+	///     &lt;restriction base="{http://www.w3.org/2001/XMLSchema}anyType">
+	///       &lt;attribute name="Code" use="required" type="{http://www.w3.org/2001/XMLSchema}string" />
+	///     &lt;/restriction>
+	///   &lt;/complexContent>
+	/// &lt;/complexType>
+	/// </pre>
+	/// </remarks>
+	[Serializable]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
+	[global::javax.xml.bind.annotation.XmlType(name = "NoGenericPrescriptionReasonKeyType")]
+	[global::javax.xml.bind.annotation.XmlSeeAlso(new global::System.Type[] { typeof(global::be.belvilio.draratro.dics.protocol.v3.NoGenericPrescriptionReasonType) })]
+	public class NoGenericPrescriptionReasonKeyType : global::java.io.Serializable.__Interface
+	{
+		// Fixed serialization version. It must stay constant for compatibility with serialized
+		// instances.
+		private const long serialVersionUID = 1L;
+		// The required Code attribute is a string. This class does not enforce its presence, so a
+		// null value only surfaces during marshalling or validation.
+		[global::javax.xml.bind.annotation.XmlAttribute(name = "Code", required = true)]
+		protected internal string code;
+
+		public virtual string getCode()
+		{
+			return code;
+		}
+
+		// The value is stored unchanged. Callers are responsible for providing a non-null code.
+		public virtual void setCode(string value)
+		{
+			code = value;
+		}
+	}
+}

@@ -1,0 +1,79 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace be.belvilio.draratro.dics.core.v3.refdata
+{
+    using ikvm.@internal;
+    using javax.xml.bind.annotation;
+    using __XmlAccessType = javax.xml.bind.annotation.XmlAccessType;
+    
+    
+    /// <summary>
+    ///* <p>Java class for PackagingMaterialKeyType complex type.
+    /// </summary>
+    [Serializable()]
+    [XmlAccessorTypeAttribute(__XmlAccessType.__Enum.FIELD)]
+    [XmlTypeAttribute(name = "PackagingMaterialKeyType")]
+    [XmlSeeAlsoAttribute(new Type[] { typeof(global::be.belvilio.draratro.dics.protocol.v3.PackagingMaterialType) })]
+    [IKVM.Attributes.ImplementsAttribute(new string[] { "java.io.Serializable" })]
+    public class PackagingMaterialKeyType : java.lang.Object, java.io.Serializable.__Interface, ISerializable
+    {
+        
+        // Kept at 1 so data serialized earlier still deserializes; changing it makes older streams
+        // fail to read.
+        private const long serialVersionUID = 1L;
+        
+        // Bound as the required XML attribute "Code"; the setter never checks, so a null here
+        // yields a document missing a required attribute.
+        [XmlAttributeAttribute(name = "Code", required = true)]
+        protected internal string code;
+        
+        /// 
+        /// <summary>*
+        ///* Create an instance of class PackagingMaterialKeyType.
+        ///* 
+        /// </summary>
+        public PackagingMaterialKeyType()
+        {
+        }
+
+        public virtual string getCode()
+        {
+            return this.code;
+        }
+        
+        public virtual void setCode(string value)
+        {
+            this.code = value;
+        }
+
+        // Lets this key be passed where a java.io.Serializable is expected without an explicit
+        // cast.
+        public static implicit operator java.io.Serializable(PackagingMaterialKeyType p)
+        {
+            java.io.Serializable w;
+            w = java.io.Serializable.Cast(p);
+            return w;
+        }
+        
+        // Hands .NET serialization to the IKVM Java serialization machinery, so fields are written
+        // by Java rules.
+        [System.Security.SecurityCritical()]
+        protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
+        {
+            ikvm.@internal.Serialization.writeObject(this, info);
+        }
+        
+        void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+        {
+            this.GetObjectData(p0, p1);
+        }
+        
+        // Deserialization constructor paired with GetObjectData; removing it breaks reading back
+        // serialized instances.
+        protected PackagingMaterialKeyType(SerializationInfo info, StreamingContext context)
+        {
+            ikvm.@internal.Serialization.readObject(this, info);
+        }
+    }
+}

@@ -1,0 +1,76 @@
+namespace be.belvilio.draratro.dics.core.v3.refdata
+{
+	/// <summary>
+	/// Key record for a virtual form, bound by JAXB through its fields. The XmlSeeAlso entry
+	/// registers the subtype that carries standards, so marshalling an instance of that subtype
+	/// where this key is declared keeps its extra content.
+	/// </summary>
+	[global::System.Serializable]
+	[javax.xml.bind.annotation.XmlAccessorTypeAttribute(new object[] {
+		(byte)64, "Ljavax/xml/bind/annotation/XmlAccessorType;", "value", new object[] {
+			(byte)101, "Ljavax/xml/bind/annotation/XmlAccessType, IKVM/OpenJDK/XML/Bind, Version=8/5/0/2, Culture=neutral, PublicKeyToken=00d957d768bec828;", "FIELD"
+		}
+	})]
+	[javax.xml.bind.annotation.XmlTypeAttribute(new object[] {
+		(byte)64, "Ljavax/xml/bind/annotation/XmlType;", "name", "VirtualFormKeyType"
+	})]
+	[javax.xml.bind.annotation.XmlSeeAlsoAttribute(new object[] {
+		(byte)64, "Ljavax/xml/bind/annotation/XmlSeeAlso;", "value", new object[] {
+			(byte)91, new object[] {
+				(byte)99, "Lbe/belvilio/draratro/dics/protocol/v3/VirtualFormWithStandardsType, connector-utilities-dicsv3, Version=4/0/0/0, Culture=neutral, PublicKeyToken=50c22874667aa4db;"
+			}
+		}
+	})]
+	[global::IKVM.Attributes.ImplementsAttribute(new string[] {
+		"java.io.Serializable"
+	})]
+	public class VirtualFormKeyType : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
+	{
+		private const long serialVersionUID = 1L;
+
+		// Required XML attribute "Code"; nothing here rejects null, so a missing value surfaces
+		// only at marshalling or schema validation time.
+		[global::javax.xml.bind.annotation.XmlAttributeAttribute(new object[] {
+			(byte)64, "Ljavax/xml/bind/annotation/XmlAttribute;", "name", "Code", "required", true
+		})]
+		protected internal global::System.String code;
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTableAttribute(44)]
+		public VirtualFormKeyType() : base() {}
+
+		public virtual global::System.String getCode() {
+			return code;
+		}
+
+		public virtual void setCode(global::System.String value) {
+			code = value;
+		}
+
+		// Lets .NET code pass this record wherever a Java Serializable is expected.
+		[global::IKVM.Attributes.HideFromJavaAttribute]
+		public static implicit operator global::java.io.Serializable(VirtualFormKeyType k) {
+			global::java.io.Serializable __dummy;
+			__dummy.__n419d09ce27d40ccf8a2fb2a7 = k;
+			return __dummy;
+		}
+
+		// .NET serialization is routed through IKVM's Java serialization, so changing fields or
+		// serialVersionUID breaks previously stored instances.
+		[global::System.Security.SecurityCritical]
+		[global::IKVM.Attributes.HideFromJavaAttribute]
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1) {
+			global::ikvm.@internal.Serialization.writeObject(this, p0);
+		}
+
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1) {
+			GetObjectData(p0, p1);
+		}
+
+		// Deserialization constructor; state is restored by IKVM directly into the fields.
+		[global::IKVM.Attributes.HideFromJavaAttribute]
+		protected VirtualFormKeyType(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1) {
+			global::ikvm.@internal.Serialization.readObject(this, p0);
+		}
+	}
+}

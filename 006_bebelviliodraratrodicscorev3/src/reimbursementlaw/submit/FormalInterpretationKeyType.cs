@@ -1,0 +1,76 @@
+namespace be.belvilio.draratro.dics.core.v3.reimbursementlaw.submit
+{
+	/// <summary>
+	/// Key record for a formal interpretation, identified by a single string key and bound by JAXB
+	/// through its field. The XmlSeeAlso entry registers the consult subtype so its extra content
+	/// survives marshalling.
+	/// </summary>
+	[global::System.Serializable]
+	[javax.xml.bind.annotation.XmlAccessorTypeAttribute(new object[] {
+		(byte)64, "Ljavax/xml/bind/annotation/XmlAccessorType;", "value", new object[] {
+			(byte)101, "Ljavax/xml/bind/annotation/XmlAccessType, IKVM/OpenJDK/XML/Bind, Version=8/5/0/2, Culture=neutral, PublicKeyToken=00d957d768bec828;", "FIELD"
+		}
+	})]
+	[javax.xml.bind.annotation.XmlTypeAttribute(new object[] {
+		(byte)64, "Ljavax/xml/bind/annotation/XmlType;", "name", "FormalInterpretationKeyType"
+	})]
+	[javax.xml.bind.annotation.XmlSeeAlsoAttribute(new object[] {
+		(byte)64, "Ljavax/xml/bind/annotation/XmlSeeAlso;", "value", new object[] {
+			(byte)91, new object[] {
+				(byte)99, "Lbe/belvilio/draratro/dics/protocol/v3/ConsultFormalInterpretationType, connector-utilities-dicsv3, Version=4/0/0/0, Culture=neutral, PublicKeyToken=50c22874667aa4db;"
+			}
+		}
+	})]
+	[global::IKVM.Attributes.ImplementsAttribute(new string[] {
+		"java.io.Serializable"
+	})]
+	public class FormalInterpretationKeyType : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
+	{
+		private const long serialVersionUID = 1L;
+
+		// Required XML attribute "Key"; the setter accepts null and any text, so rejection happens
+		// only at marshalling or validation.
+		[global::javax.xml.bind.annotation.XmlAttributeAttribute(new object[] {
+			(byte)64, "Ljavax/xml/bind/annotation/XmlAttribute;", "name", "Key", "required", true
+		})]
+		protected internal global::System.String key;
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::IKVM.Attributes.LineNumberTableAttribute(44)]
+		public FormalInterpretationKeyType() : base() {}
+
+		public virtual global::System.String getKey() {
+			return key;
+		}
+
+		public virtual void setKey(global::System.String value) {
+			key = value;
+		}
+
+		// Lets .NET code pass this record wherever a Java Serializable is expected.
+		[global::IKVM.Attributes.HideFromJavaAttribute]
+		public static implicit operator global::java.io.Serializable(FormalInterpretationKeyType k) {
+			global::java.io.Serializable __dummy;
+			__dummy.__n419d09ce27d40ccf8a2fb2a7 = k;
+			return __dummy;
+		}
+
+		// .NET serialization is routed through IKVM's Java serialization, so the field and
+		// serialVersionUID must stay compatible with stored instances.
+		[global::System.Security.SecurityCritical]
+		[global::IKVM.Attributes.HideFromJavaAttribute]
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1) {
+			global::ikvm.@internal.Serialization.writeObject(this, p0);
+		}
+
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1) {
+			GetObjectData(p0, p1);
+		}
+
+		// Deserialization constructor; IKVM restores the key without calling setKey.
+		[global::IKVM.Attributes.HideFromJavaAttribute]
+		protected FormalInterpretationKeyType(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1) {
+			global::ikvm.@internal.Serialization.readObject(this, p0);
+		}
+	}
+}

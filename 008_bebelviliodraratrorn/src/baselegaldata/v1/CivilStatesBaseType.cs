@@ -1,0 +1,36 @@
+namespace be.belvilio.draratro.rn.baselegaldata.v1
+{
+
+    /// <summary>
+    /// <p>Java class for CivilStatesBaseType complex type.
+    /// </summary>
+    [global::System.Serializable]
+    [global::javax.xml.bind.annotation.XmlAccessorTypeAttribute(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
+    [global::javax.xml.bind.annotation.XmlTypeAttribute(name = "CivilStatesBaseType", propOrder = new string[] { "civilStates" })]
+    public class CivilStatesBaseType : object, java.io.Serializable.__Interface
+    {
+        // Kept at 1L so serialized instances stay compatible while the field layout is unchanged.
+        private const long serialVersionUID = 1L;
+
+        // Each list item is written as a repeated CivilState element; there is no wrapping
+        // element.
+        [global::javax.xml.bind.annotation.XmlElementAttribute(name = "CivilState")]
+        protected internal global::java.util.List civilStates;
+
+        /// <summary>
+        /// Gets the value of the civilStates
+        /// </summary>
+        public virtual global::java.util.List getCivilStates()
+        {
+            // Created lazily so callers always get a live list to add to; there is no setter, so
+            // mutating the returned list is the only way to fill it.
+            if ((this.civilStates == null))
+            {
+                this.civilStates = new global::java.util.ArrayList();
+            }
+            return this.civilStates;
+        }
+
+    }
+
+}
