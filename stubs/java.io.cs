@@ -1,0 +1,28 @@
+// Stand-in for java.io.Serializable as IKVM shows it to .NET: a ghost struct holding the
+// object, with the nested interface that classes implement. Serializable_Interface and
+// new Serializable(obj) are forms that some files use.
+namespace java.io
+{
+	public struct Serializable
+	{
+		public object __n419d09ce27d40ccf8a2fb2a7;
+
+		public Serializable(object obj)
+		{
+			__n419d09ce27d40ccf8a2fb2a7 = obj;
+		}
+
+		public static Serializable Cast(object obj)
+		{
+			return new Serializable(obj);
+		}
+
+		public interface __Interface
+		{
+		}
+	}
+
+	public interface Serializable_Interface : Serializable.__Interface
+	{
+	}
+}
