@@ -2,6 +2,7 @@
 // Each hands on to .NET where .NET does the work, keeping Java's semantics.
 using System;
 using System.Collections.Generic;
+using System.Runtime.Serialization;
 using System.Text.RegularExpressions;
 
 namespace java.lang
@@ -78,14 +79,25 @@ namespace java.lang
 		}
 	}
 
-	// A class object, over the .NET type.
-	public sealed class Class
+	// A class object, over the .NET type; serialized by the type's name.
+	[Serializable]
+	public sealed class Class : ISerializable
 	{
 		private readonly Type type;
 
 		private Class(Type type)
 		{
 			this.type = type;
+		}
+
+		private Class(SerializationInfo info, StreamingContext context)
+		{
+			type = Type.GetType(info.GetString("name"), true);
+		}
+
+		public void GetObjectData(SerializationInfo info, StreamingContext context)
+		{
+			info.AddValue("name", type.AssemblyQualifiedName);
 		}
 
 		public static implicit operator Class(Type type)

@@ -355,12 +355,13 @@ namespace javax.xml.bind.annotation.adapters
 namespace javax.xml.bind
 {
 	// An XML element: its name, declared type, scope and value.
+	[Serializable]
 	public class JAXBElement : java.lang.Object
 	{
 		private readonly javax.xml.@namespace.QName name;
 		private readonly java.lang.Class declaredType;
 		private readonly java.lang.Class scope;
-		private object value;
+		private readonly object value;
 
 		public JAXBElement(javax.xml.@namespace.QName name, java.lang.Class declaredType, java.lang.Class scope, object value)
 		{
