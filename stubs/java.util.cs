@@ -1,13 +1,12 @@
 // Stand-in for the java.util collections that the built files use: a list over List<object>,
 // and the Hashtable and Properties (with its defaults chain) that the system-property rules use.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
 
 namespace java.util
 {
-	public interface List : IEnumerable
+	public interface List
 	{
 		bool add(object o);
 
