@@ -1,0 +1,34 @@
+namespace be.belvilio.draratro.mycarenet.commons.core.v4
+{
+	/// <summary>
+	/// Request element of the common core v4 CommonInputType.
+	/// </summary>
+	[global::System.Serializable]
+	[global::IKVM.Attributes.Implements(new string[] { "java.io.Serializable" })]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
+	[global::javax.xml.bind.annotation.XmlType(name="RequestType")]
+	public class RequestType : global::java.lang.Object, global::System.Runtime.Serialization.ISerializable, global::java.io.Serializable.__Interface
+	{
+		public RequestType()
+		{
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		[global::System.Security.SecurityCritical]
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
+		{
+			global::ikvm.@internal.Serialization.writeObject(this, i);
+		}
+
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+		{
+			GetObjectData(p0, p1);
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		protected RequestType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
+		{
+			global::ikvm.@internal.Serialization.readObject(this, i);
+		}
+	}
+}
