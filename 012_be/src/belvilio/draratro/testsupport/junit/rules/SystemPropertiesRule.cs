@@ -43,7 +43,7 @@ namespace be.belvilio.draratro.testsupport.junit.rules
         104
         })]
         [Throws(new string[] { "java.lang.Throwable" })]
-        protected internal override void before()
+        protected override void before()
         {
             this.originalProperties = java.lang.System.getProperties();
             java.util.Properties properties = new java.util.Properties(this.originalProperties);
@@ -53,7 +53,7 @@ namespace be.belvilio.draratro.testsupport.junit.rules
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 42, 109 })]
-        protected internal override void after()
+        protected override void after()
         {
             java.lang.System.setProperties(this.originalProperties);
         }

@@ -1,0 +1,10 @@
+namespace be.draratro.technicalconnector.idgenerator
+{
+	/// <summary>
+	/// Hands out identifiers; both FixedValueIdGenerators implement it.
+	/// </summary>
+	public interface IdGenerator
+	{
+		string generateId();
+	}
+}
