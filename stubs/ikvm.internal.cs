@@ -37,13 +37,7 @@ namespace ikvm.@internal
 				{
 					continue;
 				}
-				object value = info.GetValue(Key(field), typeof(object));
-				// A Java enum constant is read back as the one constant of that name.
-				if (value is java.lang.Enum e)
-				{
-					value = java.lang.Enum.valueOf(e.GetType(), e.name());
-				}
-				field.SetValue(obj, value);
+				field.SetValue(obj, info.GetValue(Key(field), typeof(object)));
 			}
 		}
 

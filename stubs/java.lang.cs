@@ -16,9 +16,9 @@ namespace java.lang
 	}
 
 	// A Java enum constant: its name and ordinal. Each constant registers itself with its class,
-	// so that valueOf finds it by name.
+	// so that valueOf finds it by name, and a deserialized copy stands for the constant of its name.
 	[Serializable]
-	public abstract class Enum : Object
+	public abstract class Enum : Object, IObjectReference
 	{
 		private static readonly Dictionary<Type, List<Enum>> constants = new Dictionary<Type, List<Enum>>();
 
@@ -52,6 +52,11 @@ namespace java.lang
 		public override string ToString()
 		{
 			return enumName;
+		}
+
+		public object GetRealObject(StreamingContext context)
+		{
+			return valueOf(GetType(), enumName);
 		}
 
 		public static Enum valueOf(Class enumType, string name)

@@ -51,7 +51,7 @@ namespace Proofs.Tests
 			Assert.Equal("YELLOW_CANE_EXTENDED_MINORITY", SpecType.YELLOW_CANE_EXTENDED_MINORITY.value());
 			Assert.Equal(13, DoctypeType.values().Length);
 			// The constants are serializable and keep their XML text through a round trip.
-			Assert.Equal("european_blue_card_h", RoundTrip.Copy(DoctypeType.EUROPEAN_BLUE_CARD_H).value());
+			Assert.Same(DoctypeType.EUROPEAN_BLUE_CARD_H, RoundTrip.Copy(DoctypeType.EUROPEAN_BLUE_CARD_H));
 		}
 
 		[Fact]
