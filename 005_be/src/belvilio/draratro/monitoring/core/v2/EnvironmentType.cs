@@ -1,5 +1,4 @@
 using System;
-using ikvm.@internal;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using javax.xml.bind.annotation;

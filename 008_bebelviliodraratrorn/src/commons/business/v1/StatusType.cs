@@ -1,0 +1,40 @@
+using System;
+using System.Runtime.Serialization;
+using System.Security;
+
+namespace be.belvilio.draratro.rn.commons.business.v1
+{
+	/// <summary>
+	/// Status of a reply; the ObjectFactory hands out new ones.
+	/// </summary>
+	[Serializable]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
+	[global::javax.xml.bind.annotation.XmlType(name = "StatusType")]
+	public class StatusType : global::java.lang.Object, global::java.io.Serializable.__Interface, ISerializable
+	{
+		private const long serialVersionUID = 1L;
+
+		public StatusType()
+		{
+		}
+
+		[SecurityCritical]
+		[global::IKVM.Attributes.HideFromJava]
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
+		{
+			global::ikvm.@internal.Serialization.writeObject(this, info);
+		}
+
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
+		{
+			GetObjectData(info, context);
+		}
+
+		// Restores the fields of the whole class chain through the Java-serialization bridge.
+		[global::IKVM.Attributes.HideFromJava]
+		protected StatusType(SerializationInfo info, StreamingContext context)
+		{
+			global::ikvm.@internal.Serialization.readObject(this, info);
+		}
+	}
+}
