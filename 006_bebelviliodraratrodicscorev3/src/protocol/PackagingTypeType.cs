@@ -1,0 +1,23 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace be.belvilio.draratro.dics.protocol.v3
+{
+	/// <summary>
+	/// Protocol subclass of PackagingTypeKeyType, named in its XmlSeeAlso; no file gives it members of its own.
+	/// </summary>
+	[Serializable]
+	[global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
+	[global::javax.xml.bind.annotation.XmlType(name = "PackagingTypeType")]
+	public class PackagingTypeType : global::be.belvilio.draratro.dics.core.v3.refdata.PackagingTypeKeyType
+	{
+		public PackagingTypeType()
+		{
+		}
+
+		protected PackagingTypeType(SerializationInfo info, StreamingContext context)
+			: base(info, context)
+		{
+		}
+	}
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Runtime.Serialization;
+
+namespace be.belvilio.draratro.dics.protocol.v4
+{
+    /// <summary>
+    /// Protocol subclass of AtcClassificationKeyType, named in its XmlSeeAlso; no file gives it members of its own.
+    /// </summary>
+    [Serializable]
+    [global::javax.xml.bind.annotation.XmlAccessorType(global::javax.xml.bind.annotation.XmlAccessType.__Enum.FIELD)]
+    [global::javax.xml.bind.annotation.XmlType(name = "AtcClassificationType")]
+    public class AtcClassificationType : global::be.belvilio.draratro.dics.core.v4.refdata.AtcClassificationKeyType
+    {
+        public AtcClassificationType()
+        {
+        }
+
+        protected AtcClassificationType(SerializationInfo info, StreamingContext context)
+            : base(info, context)
+        {
+        }
+    }
+}

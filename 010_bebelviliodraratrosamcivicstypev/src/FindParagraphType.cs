@@ -1,0 +1,24 @@
+using System;
+using System.Runtime.Serialization;
+using IKVM.Attributes;
+using javax.xml.bind.annotation;
+
+namespace be.belvilio.draratro.samcivics.type.v2
+{
+	/// <summary>
+	/// A record type that BaseType's XmlSeeAlso names; no file gives it fields of its own.
+	/// </summary>
+	[Serializable]
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
+	[XmlType(Name = "FindParagraphType")]
+	public class FindParagraphType : BaseType
+	{
+		public FindParagraphType() {}
+
+		// Fields are restored by the BaseType constructor.
+		[HideFromJava]
+		protected FindParagraphType(SerializationInfo j, StreamingContext k)
+		 : base(j, k) {
+		}
+	}
+}
