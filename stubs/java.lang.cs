@@ -15,20 +15,18 @@ namespace java.lang
 		}
 	}
 
-	// A Java enum constant: its name and ordinal. Each constant registers itself with its class,
-	// so that valueOf finds it by name, and a deserialized copy stands for the constant of its name.
+	// A Java enum constant, known by its name. Each constant registers itself with its class, so
+	// that valueOf finds it by name, and a deserialized copy stands for the constant of its name.
 	[Serializable]
 	public abstract class Enum : Object, IObjectReference
 	{
 		private static readonly Dictionary<Type, List<Enum>> constants = new Dictionary<Type, List<Enum>>();
 
 		private readonly string enumName;
-		private readonly int enumOrdinal;
 
 		protected Enum(string name, int ordinal)
 		{
 			enumName = name;
-			enumOrdinal = ordinal;
 			lock (constants)
 			{
 				if (!constants.TryGetValue(GetType(), out List<Enum> list))
@@ -42,11 +40,6 @@ namespace java.lang
 		public string name()
 		{
 			return enumName;
-		}
-
-		public int ordinal()
-		{
-			return enumOrdinal;
 		}
 
 		public override string ToString()

@@ -408,16 +408,6 @@ namespace javax.xml.@namespace
 			this.localPart = localPart;
 		}
 
-		public virtual string getNamespaceURI()
-		{
-			return namespaceURI;
-		}
-
-		public virtual string getLocalPart()
-		{
-			return localPart;
-		}
-
 		public override bool Equals(object obj)
 		{
 			return obj is QName q && q.namespaceURI == namespaceURI && q.localPart == localPart;
