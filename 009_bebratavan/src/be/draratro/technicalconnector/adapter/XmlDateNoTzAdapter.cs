@@ -1,38 +1,22 @@
 using IKVM.Attributes;
-using javax.xml.bind.annotation.adapters;
 using DateTime = org.joda.time.DateTime;
 
 namespace be.draratro.technicalconnector.adapter
 {
     /// <summary>
     /// Binds xs:date text without a zone offset to a joda DateTime, read in the default zone, and
-    /// back. Text that is no date is refused with IllegalArgumentException.
+    /// back. Reading is XmlDateAdapter's; only the written text leaves the offset out.
     /// </summary>
     [Signature("Ljavax/xml/bind/annotation/adapters/XmlAdapter<Ljava/lang/String;Lorg/joda/time/DateTime;>;")]
-    public class XmlDateNoTzAdapter : XmlAdapter
+    public class XmlDateNoTzAdapter : XmlDateAdapter
     {
         public XmlDateNoTzAdapter()
         {
         }
 
-        public virtual DateTime unmarshal(string date)
-        {
-            return date == null ? null : new DateTime(date);
-        }
-
-        public virtual string marshal(DateTime date)
+        public override string marshal(DateTime date)
         {
             return date == null ? null : date.toString("yyyy-MM-dd");
-        }
-
-        public override object unmarshal(object v)
-        {
-            return unmarshal((string)v);
-        }
-
-        public override object marshal(object v)
-        {
-            return marshal((DateTime)v);
         }
     }
 }
