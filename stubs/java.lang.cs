@@ -20,7 +20,7 @@ namespace java.lang
 	[Serializable]
 	public abstract class Enum : Object, IObjectReference
 	{
-		private static readonly Dictionary<Type, List<Enum>> constants = new Dictionary<Type, List<Enum>>();
+		private static readonly Dictionary<(Type, string), Enum> constants = new Dictionary<(Type, string), Enum>();
 
 		private readonly string enumName;
 
@@ -29,11 +29,7 @@ namespace java.lang
 			enumName = name;
 			lock (constants)
 			{
-				if (!constants.TryGetValue(GetType(), out List<Enum> list))
-				{
-					constants[GetType()] = list = new List<Enum>();
-				}
-				list.Add(this);
+				constants[(GetType(), name)] = this;
 			}
 		}
 
@@ -62,15 +58,9 @@ namespace java.lang
 			global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(type.TypeHandle);
 			lock (constants)
 			{
-				if (constants.TryGetValue(type, out List<Enum> list))
+				if (constants.TryGetValue((type, name), out Enum e))
 				{
-					foreach (Enum e in list)
-					{
-						if (e.enumName == name)
-						{
-							return e;
-						}
-					}
+					return e;
 				}
 			}
 			throw new IllegalArgumentException("No enum constant " + type.FullName + "." + name);
