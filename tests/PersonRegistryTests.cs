@@ -27,6 +27,10 @@ namespace Proofs.Tests
 			person.setGender(new GenderInfoBaseType());
 			person.getGender().setGenderCode("F");
 			person.setAddress(new AddressBaseType());
+			person.setBirth(new BirthInfoBaseType());
+			person.getBirth().setBirthDate("1992-05-05");
+			person.setContactAddress(new ContactAddressBaseType());
+			person.getContactAddress().setCountryIsoCode("NL");
 			var response = protocol.createSearchPersonBySsinResponse();
 			response.setResult(core.createPersonResponseResultType());
 			response.getResult().setPerson(person);
@@ -37,6 +41,8 @@ namespace Proofs.Tests
 			Assert.Equal(person.getRegisterInceptionDate(), found.getRegisterInceptionDate());
 			Assert.Equal("F", found.getGender().getGenderCode());
 			Assert.IsType<AddressBaseType>(found.getAddress());
+			Assert.Equal("1992-05-05", found.getBirth().getBirthDate());
+			Assert.Equal("NL", found.getContactAddress().getCountryIsoCode());
 		}
 
 		[Fact]
@@ -106,6 +112,14 @@ namespace Proofs.Tests
 			Assert.Equal("85010112345", person.getSsin());
 			Assert.IsType<AddressCbssBaseType>(person.getAddress());
 			Assert.NotNull(result.getNewlyRegisteredPerson());
+
+			var updated = legal.createCbssUpdatePersonResponseType();
+			updated.setBirth(new BirthInfoWithUpdateStatusType());
+			updated.getBirth().setBirthDate("1992-05-05");
+			updated.getBirth().setStatus("UPDATED");
+			var birth = RoundTrip.Copy(updated).getBirth();
+			Assert.Equal("1992-05-05", birth.getBirthDate());
+			Assert.Equal("UPDATED", birth.getStatus());
 		}
 
 		[Fact]

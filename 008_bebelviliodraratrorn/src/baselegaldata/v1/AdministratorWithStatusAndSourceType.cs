@@ -51,6 +51,12 @@ namespace be.belvilio.draratro.rn.baselegaldata.v1
 		{
 		}
 
+		[HideFromJava]
+		protected AdministratorWithStatusAndSourceType(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+			: base(info, context)
+		{
+		}
+
 		/// <summary>
 		/// Gets the value of the status property.
 		/// </summary>

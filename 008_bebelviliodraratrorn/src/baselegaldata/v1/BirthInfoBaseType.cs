@@ -37,5 +37,11 @@ namespace be.belvilio.draratro.rn.baselegaldata.v1
 		public BirthInfoBaseType():base()
 		{
 		}
+
+		[HideFromJava]
+		protected BirthInfoBaseType(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+			: base(info, context)
+		{
+		}
 	}
 }

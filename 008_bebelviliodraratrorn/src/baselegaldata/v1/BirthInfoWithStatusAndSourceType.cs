@@ -50,6 +50,12 @@ namespace be.belvilio.draratro.rn.baselegaldata.v1
 		{
 		}
 
+		[HideFromJava]
+		protected BirthInfoWithStatusAndSourceType(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+			: base(info, context)
+		{
+		}
+
 		/// <summary>
 		/// Gets the value of the status property.
 		/// </summary>

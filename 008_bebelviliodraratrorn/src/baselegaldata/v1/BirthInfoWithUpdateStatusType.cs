@@ -46,6 +46,12 @@ namespace be.belvilio.draratro.rn.baselegaldata.v1
 		{
 		}
 
+		[HideFromJava]
+		protected BirthInfoWithUpdateStatusType(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+			: base(info, context)
+		{
+		}
+
 		/// <summary>
 		/// Gets the value of the status property.
 		/// </summary>

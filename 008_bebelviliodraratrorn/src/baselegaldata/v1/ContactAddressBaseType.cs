@@ -14,6 +14,16 @@ namespace be.belvilio.draratro.rn.baselegaldata.v1
         /// </summary>
         private const long serialVersionUID = 1L;
 
+        // Declared because the deserialization constructor below removes the implicit one.
+        public ContactAddressBaseType()
+        {
+        }
+
+        [global::IKVM.Attributes.HideFromJava]
+        protected ContactAddressBaseType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
+        {
+        }
     }
 
 }
