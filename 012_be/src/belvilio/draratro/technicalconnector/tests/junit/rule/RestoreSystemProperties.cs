@@ -6,7 +6,7 @@ using IKVM.Attributes;
 namespace be.belvilio.draratro.technicalconnector.tests.junit.rule
 {
     /// <summary>
-    /// JUnit rule that gives each test a layered copy of the system properties and reinstates the
+    /// JUnit rule that gives each test a copy of the system properties and reinstates the
     /// original object afterwards.
     /// </summary>
     public class RestoreSystemProperties : ExternalResource
@@ -30,9 +30,11 @@ namespace be.belvilio.draratro.technicalconnector.tests.junit.rule
         protected override void before()
         {
             this.originalProperties = java.lang.System.getProperties();
-            // New properties fall back to the originals for lookups, so the test sees the existing
-            // values while its writes go only to the new layer.
-            java.lang.System.setProperties(new Properties(this.originalProperties));
+            // New properties start as a copy of the originals, so the test sees the existing
+            // values while its writes go only to the copy.
+            Properties copy = new Properties();
+            copy.putAll(this.originalProperties);
+            java.lang.System.setProperties(copy);
         }
 
         [LineNumberTable(new byte[]
