@@ -46,7 +46,8 @@ namespace be.belvilio.draratro.testsupport.junit.rules
         protected override void before()
         {
             this.originalProperties = java.lang.System.getProperties();
-            java.util.Properties properties = new java.util.Properties(this.originalProperties);
+            java.util.Properties properties = new java.util.Properties();
+            ((java.util.Hashtable) properties).putAll((java.util.Map) this.originalProperties);
             ((java.util.Hashtable) properties).putAll((java.util.Map) this.props);
             java.lang.System.setProperties(properties);
         }
