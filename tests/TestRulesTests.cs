@@ -34,18 +34,28 @@ namespace Proofs.Tests
 			return original;
 		}
 
+		// Copies the system properties entry by entry, as code that walks them does.
+		private static java.util.Properties CopyOfSystemProperties()
+		{
+			var copy = new java.util.Properties();
+			copy.putAll(JSystem.getProperties());
+			return copy;
+		}
+
 		[Fact]
 		public void RestoreSystemPropertiesUndoesTheStatementsChanges()
 		{
 			java.util.Properties original = Original();
-			string seen = null;
+			string seen = null, copied = null;
 			new RestoreSystemProperties().apply(new Run(() =>
 			{
 				seen = JSystem.getProperties().getProperty("a");
+				copied = CopyOfSystemProperties().getProperty("a");
 				JSystem.getProperties().put("a", "2");
 				JSystem.getProperties().put("b", "3");
 			}), new Description()).evaluate();
 			Assert.Equal("1", seen);
+			Assert.Equal("1", copied);
 			Assert.Same(original, JSystem.getProperties());
 			Assert.Equal("1", JSystem.getProperties().getProperty("a"));
 			Assert.Null(JSystem.getProperties().getProperty("b"));
@@ -55,16 +65,17 @@ namespace Proofs.Tests
 		public void SystemPropertiesRuleSetsItsPropertiesOnlyInside()
 		{
 			java.util.Properties original = Original();
-			string a = null, x = null, y = null;
+			string a = null, x = null, y = null, copied = null;
 			SystemPropertiesRule rule = SystemPropertiesRule.withProperty("x", "10").withProperty("y", "20").build();
 			rule.apply(new Run(() =>
 			{
 				a = JSystem.getProperties().getProperty("a");
+				copied = CopyOfSystemProperties().getProperty("a");
 				x = JSystem.getProperties().getProperty("x");
 				y = JSystem.getProperties().getProperty("y");
 				JSystem.getProperties().put("a", "2");
 			}), new Description()).evaluate();
-			Assert.Equal(("1", "10", "20"), (a, x, y));
+			Assert.Equal(("1", "10", "20", "1"), (a, x, y, copied));
 			Assert.Same(original, JSystem.getProperties());
 			Assert.Equal("1", JSystem.getProperties().getProperty("a"));
 			Assert.Null(JSystem.getProperties().getProperty("x"));
