@@ -54,7 +54,7 @@ namespace be.belvilio.draratro.samcivics.type.v2
 		[HideFromJava]
 		public static implicit operator Serializable(AmountType j) {
 			Serializable k = default;
-			k.__n419d09ce27d40ccf8a2fb2a7 = j;
+			k.__ref = j;
 			return k;
 		}
 		

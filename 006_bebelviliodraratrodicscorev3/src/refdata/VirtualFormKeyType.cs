@@ -51,7 +51,7 @@ namespace be.belvilio.draratro.dics.core.v3.refdata
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		public static implicit operator global::java.io.Serializable(VirtualFormKeyType k) {
 			global::java.io.Serializable __dummy;
-			__dummy.__n419d09ce27d40ccf8a2fb2a7 = k;
+			__dummy.__ref = k;
 			return __dummy;
 		}
 

@@ -91,7 +91,7 @@ namespace be.belvilio.draratro.dics.core.v3.reimbursement.submit
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		public static implicit operator global::java.io.Serializable(ReimbursementContextKeyType k) {
 			global::java.io.Serializable __dummy;
-			__dummy.__n419d09ce27d40ccf8a2fb2a7 = k;
+			__dummy.__ref = k;
 			return __dummy;
 		}
 

@@ -71,7 +71,7 @@ namespace be.belvilio.draratro.rn.baselegaldata.v1
 		public static implicit operator global::java.io.Serializable(NationalitiesWithStatusType _dummy_)
 		{
 			global::java.io.Serializable _dummy2_;
-			_dummy2_.__n419d09ce27d40ccf8a2fb2a7 = _dummy_;
+			_dummy2_.__ref = _dummy_;
 			return _dummy2_;
 		}
 

@@ -195,7 +195,7 @@ namespace be.belvilio.draratro.rn.cbsspersonlegaldata.v1
 		public static implicit operator global::java.io.Serializable(CbssUpdatePersonResponseType q)
 		{
 			global::java.io.Serializable result;
-			result.__n419d09ce27d40ccf8a2fb2a7 = q;
+			result.__ref = q;
 			return result;
 		}
 

@@ -52,7 +52,7 @@ namespace be.belvilio.draratro.rn.cbsspersonservice.core.v1
 		public static implicit operator global::java.io.Serializable(ExistingPersons q)
 		{
 			global::java.io.Serializable result;
-			result.__n419d09ce27d40ccf8a2fb2a7 = q;
+			result.__ref = q;
 			return result;
 		}
 

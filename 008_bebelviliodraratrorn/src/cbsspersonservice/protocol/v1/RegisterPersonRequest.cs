@@ -64,7 +64,7 @@ namespace be.belvilio.draratro.rn.cbsspersonservice.protocol.v1
 			// The struct wraps this object so it can be passed where the Java Serializable
 			// interface is expected.
 			global::java.io.Serializable r;
-			r.__n419d09ce27d40ccf8a2fb2a7 = q;
+			r.__ref = q;
 			return r;
 		}
 

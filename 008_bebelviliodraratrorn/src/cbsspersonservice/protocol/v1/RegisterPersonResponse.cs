@@ -61,7 +61,7 @@ namespace be.belvilio.draratro.rn.cbsspersonservice.protocol.v1
 		{
 			// Lets this response be passed where the Java Serializable interface type is needed.
 			global::java.io.Serializable r;
-			r.__n419d09ce27d40ccf8a2fb2a7 = q;
+			r.__ref = q;
 			return r;
 		}
 

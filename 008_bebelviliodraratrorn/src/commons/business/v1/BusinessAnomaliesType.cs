@@ -60,7 +60,7 @@ namespace be.belvilio.draratro.rn.commons.business.v1
 		public static implicit operator global::java.io.Serializable(BusinessAnomaliesType q)
 		{
 			global::java.io.Serializable r;
-			r.__n419d09ce27d40ccf8a2fb2a7 = q;
+			r.__ref = q;
 			return r;
 		}
 

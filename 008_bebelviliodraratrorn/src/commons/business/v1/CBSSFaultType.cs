@@ -84,7 +84,7 @@ namespace be.belvilio.draratro.rn.commons.business.v1
 		{
 			// Wraps this instance for the Java Serializable interface.
 			global::java.io.Serializable r;
-			r.__n419d09ce27d40ccf8a2fb2a7 = q;
+			r.__ref = q;
 			return r;
 		}
 

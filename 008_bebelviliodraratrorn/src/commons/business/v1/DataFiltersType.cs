@@ -60,7 +60,7 @@ namespace be.belvilio.draratro.rn.commons.business.v1
 		{
 			// Wraps this instance for Java Serializable parameters.
 			global::java.io.Serializable r;
-			r.__n419d09ce27d40ccf8a2fb2a7 = q;
+			r.__ref = q;
 			return r;
 		}
 

@@ -44,7 +44,7 @@ namespace be.belvilio.draratro.monitoring.core.v2
 		public static implicit operator global::java.io.Serializable(MonitoringXML i)
 		{
 			global::java.io.Serializable result = default(global::java.io.Serializable);
-			result.__n419d09ce27d40ccf8a2fb2a7 = i;
+			result.__ref = i;
 			return result;
 		}
 

@@ -102,7 +102,7 @@ namespace be.belvilio.draratro.monitoring.core.v2
             // The implicit conversion wraps the instance in the java.io.Serializable struct so it
             // can be passed where Java code expects that interface; the wrapped reference is the
             // same object, so changes made through either view are shared.
-            __result.__n419d09ce27d40ccf8a2fb2a7 = v;
+            __result.__ref = v;
             return __result;
         }
 
@@ -174,7 +174,7 @@ namespace be.belvilio.draratro.monitoring.core.v2
         public static implicit operator global::java.io.Serializable(SchemaType v)
         {
             global::java.io.Serializable __result;
-            __result.__n419d09ce27d40ccf8a2fb2a7 = v;
+            __result.__ref = v;
             return __result;
         }
 
