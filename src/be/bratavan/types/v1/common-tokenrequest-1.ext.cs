@@ -426,7 +426,7 @@ namespace be.bratavan.types.v1
 		{
 			// Matches the Java constant name exactly. "deflate" fails here and only works with
 			// fromValue.
-			return (be.bratavan.types.v1.ContentEncodingType)global::java.lang.Enum.valueOf((global::java.lang.Class)(object)global::IKVM.Runtime.ClassLiteral<be.bratavan.types.v1.ContentEncodingType>.Value, name);
+			return (be.bratavan.types.v1.ContentEncodingType)global::java.lang.Enum.valueOf(global::IKVM.Runtime.ClassLiteral<be.bratavan.types.v1.ContentEncodingType>.Value, name);
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(45)]

@@ -79,7 +79,7 @@ namespace be.bratavan.types.v1.chap4
         [IKVM.Attributes.HideFromJava]
         protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
         {
-            global::ikvm.@internal.Serialization.writeObject((object)this, i);
+            global::ikvm.@internal.Serialization.writeObject(this, i);
         }
 
         void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
@@ -91,7 +91,7 @@ namespace be.bratavan.types.v1.chap4
         [IKVM.Attributes.HideFromJava]
         protected DetailType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
         {
-            global::ikvm.@internal.Serialization.readObject((object)this, i);
+            global::ikvm.@internal.Serialization.readObject(this, i);
         }
     }
 }

@@ -65,7 +65,7 @@ namespace be.belvilio.draratro.rn.baselegaldata.v1
 		{
 			// Creates an empty ArrayList on first call so the result is never null; later calls
 			// return the same instance, so changes show up in this object.
-			return (global::java.util.List)(countryNames == null ? (object)(countryNames = new global::java.util.ArrayList()) : countryNames);
+			return countryNames == null ? (countryNames = new global::java.util.ArrayList()) : countryNames;
 		}
 		
 		public virtual global::java.lang.Integer getDiplomaticPostCode()
@@ -87,7 +87,7 @@ namespace be.belvilio.draratro.rn.baselegaldata.v1
 		{
 			// Lazily initialised, so an object with no post names still returns an empty, writable
 			// list.
-			return (global::java.util.List)(diplomaticPostNames == null ? (object)(diplomaticPostNames = new global::java.util.ArrayList()) : diplomaticPostNames);
+			return diplomaticPostNames == null ? (diplomaticPostNames = new global::java.util.ArrayList()) : diplomaticPostNames;
 		}
 		
 		[global::IKVM.Attributes.HideFromJava]

@@ -55,13 +55,13 @@ namespace be.belvilio.draratro.rn.baselegaldata.v1
         {
             // Java-style serialization through IKVM keeps the field state in the .NET
             // SerializationInfo, so both runtimes share one form.
-            ikvm.@internal.Serialization.writeObject((object)this, info);
+            ikvm.@internal.Serialization.writeObject(this, info);
         }
 
         [HideFromJava]
         protected PersonIdentificationsResponseType(SerializationInfo info, StreamingContext context)
         {
-            ikvm.@internal.Serialization.readObject((object)this, info);
+            ikvm.@internal.Serialization.readObject(this, info);
         }
 
         void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)

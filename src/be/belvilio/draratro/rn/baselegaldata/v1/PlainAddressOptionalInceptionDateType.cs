@@ -129,13 +129,13 @@ namespace be.belvilio.draratro.rn.baselegaldata.v1
         [HideFromJava]
         protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            ikvm.@internal.Serialization.writeObject((object)this, info);
+            ikvm.@internal.Serialization.writeObject(this, info);
         }
 
         [HideFromJava]
         protected PlainAddressOptionalInceptionDateType(SerializationInfo info, StreamingContext context)
         {
-            ikvm.@internal.Serialization.readObject((object)this, info);
+            ikvm.@internal.Serialization.readObject(this, info);
         }
 
         void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)

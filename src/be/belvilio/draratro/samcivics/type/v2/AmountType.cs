@@ -40,7 +40,7 @@ namespace be.belvilio.draratro.samcivics.type.v2
 		}
 		
 		public virtual void setValue(float value) {
-			this.value = (float) value;
+			this.value = value;
 		}
 		
 		public virtual String getCurrency() {

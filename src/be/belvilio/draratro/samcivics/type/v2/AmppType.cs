@@ -145,7 +145,7 @@ namespace be.belvilio.draratro.samcivics.type.v2
 		}
 		
 		public virtual void setTotalPackSizeValue(float value) {
-			totalPackSizeValue = (float) value;
+			totalPackSizeValue = value;
 		}
 		
 		public virtual String getSocsecReimbCv() {

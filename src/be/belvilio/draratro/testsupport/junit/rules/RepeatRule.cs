@@ -17,11 +17,11 @@ namespace be.belvilio.draratro.testsupport.junit.rules
         public virtual org.junit.runners.model.Statement apply(org.junit.runners.model.Statement statement, org.junit.runner.Description description)
         {
             org.junit.runners.model.Statement statement1 = statement;
-            be.belvilio.draratro.testsupport.junit.annotations.Repeat annotation = (be.belvilio.draratro.testsupport.junit.annotations.Repeat)(object) description.getAnnotation(ikvm.@internal.ClassLiteral<be.belvilio.draratro.testsupport.junit.annotations.Repeat>.Value);
+            be.belvilio.draratro.testsupport.junit.annotations.Repeat annotation = (be.belvilio.draratro.testsupport.junit.annotations.Repeat) description.getAnnotation(ikvm.@internal.ClassLiteral<be.belvilio.draratro.testsupport.junit.annotations.Repeat>.Value);
             if (annotation != null)
             {
                 int repeat = annotation.value();
-                statement1 = (org.junit.runners.model.Statement) new RepeatRule.RepeatStatement(statement, repeat);
+                statement1 = new RepeatRule.RepeatStatement(statement, repeat);
             }
             return statement1;
         }

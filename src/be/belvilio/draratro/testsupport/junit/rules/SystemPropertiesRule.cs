@@ -22,8 +22,8 @@ namespace be.belvilio.draratro.testsupport.junit.rules
         public static SystemPropertiesRule.PropertiesStep withProperty(string key, string value)
         {
             SystemPropertiesRule.InnerSteps props = new SystemPropertiesRule.InnerSteps();
-            ((SystemPropertiesRule.PropertiesStep) props).withProperty(key, value);
-            return (SystemPropertiesRule.PropertiesStep) props;
+            props.withProperty(key, value);
+            return props;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -47,8 +47,8 @@ namespace be.belvilio.draratro.testsupport.junit.rules
         {
             this.originalProperties = java.lang.System.getProperties();
             java.util.Properties properties = new java.util.Properties();
-            ((java.util.Hashtable) properties).putAll((java.util.Map) this.originalProperties);
-            ((java.util.Hashtable) properties).putAll((java.util.Map) this.props);
+            properties.putAll(this.originalProperties);
+            properties.putAll(this.props);
             java.lang.System.setProperties(properties);
         }
 
@@ -77,7 +77,7 @@ namespace be.belvilio.draratro.testsupport.junit.rules
             })]
             public virtual SystemPropertiesRule.PropertiesStep withProperty(string key, string value)
             {
-                ((java.util.Hashtable) this.props).put((object) key, (object) value);
+                this.props.put(key, value);
                 return (SystemPropertiesRule.PropertiesStep) this;
             }
 

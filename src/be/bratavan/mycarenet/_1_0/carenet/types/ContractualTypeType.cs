@@ -18,7 +18,7 @@ namespace be.bratavan.mycarenet._1_0.carenet.types
 		private static ContractualTypeType[] enumValues;
 		public static ContractualTypeType valueOf(string name)
 		{
-			return (ContractualTypeType)java.lang.Enum.valueOf((java.lang.Class)ClassLiteral<ContractualTypeType>.Value, name);
+			return (ContractualTypeType)java.lang.Enum.valueOf(ClassLiteral<ContractualTypeType>.Value, name);
 		}
 		[Signature("()V")]
 		private ContractualTypeType(string name, int ordinal) : base(name, ordinal)

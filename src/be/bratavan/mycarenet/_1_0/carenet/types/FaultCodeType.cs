@@ -32,7 +32,7 @@ namespace be.bratavan.mycarenet._1_0.carenet.types
 		[LineNumberTable((ushort)30)]
 		public static FaultCodeType valueOf(string name)
 		{
-			return (FaultCodeType)java.lang.Enum.valueOf((java.lang.Class)ClassLiteral<FaultCodeType>.Value, name);
+			return (FaultCodeType)java.lang.Enum.valueOf(ClassLiteral<FaultCodeType>.Value, name);
 		}
 		[Signature("()V")]
 		[LineNumberTable(32)]

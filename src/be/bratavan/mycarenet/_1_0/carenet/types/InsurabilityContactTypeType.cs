@@ -59,7 +59,7 @@ namespace be.bratavan.mycarenet._1_0.carenet.types
 		{
 			// Looks up by Java constant name such as "OTHER", not by XML text; use fromValue to
 			// parse "other".
-			return (InsurabilityContactTypeType)java.lang.Enum.valueOf((java.lang.Class)ClassLiteral<InsurabilityContactTypeType>.Value, name);
+			return (InsurabilityContactTypeType)java.lang.Enum.valueOf(ClassLiteral<InsurabilityContactTypeType>.Value, name);
 		}
 		[LineNumberTable((ushort)51)]
 		public string value()
@@ -78,7 +78,7 @@ namespace be.bratavan.mycarenet._1_0.carenet.types
                 InsurabilityContactTypeType contactTypeType = insurabilityContactTypeTypeArray[index];
                 // Java String.equals returns false for a null argument, so a null v matches
                 // nothing and falls through to the exception.
-                if (java.lang.String.instancehelper_equals(contactTypeType.enumValue, (object)v))
+                if (java.lang.String.instancehelper_equals(contactTypeType.enumValue, v))
                     return contactTypeType;
             }
             // Text that matches no constant, null included, is rejected with

@@ -18,7 +18,7 @@ namespace be.bratavan.mycarenet._1_0.carenet.types
 		private static MessageNatureType[] enumValues;
 		public static MessageNatureType valueOf(string name)
 		{
-			return (MessageNatureType)java.lang.Enum.valueOf((java.lang.Class)ClassLiteral<MessageNatureType>.Value, name);
+			return (MessageNatureType)java.lang.Enum.valueOf(ClassLiteral<MessageNatureType>.Value, name);
 		}
 		[Signature("()V")]
 		private MessageNatureType(string name, int ordinal) : base(name, ordinal)

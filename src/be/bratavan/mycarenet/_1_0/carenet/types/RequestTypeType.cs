@@ -18,7 +18,7 @@ namespace be.bratavan.mycarenet._1_0.carenet.types
 		private static RequestTypeType[] enumValues;
 		public static RequestTypeType valueOf(string name)
 		{
-			return (RequestTypeType)java.lang.Enum.valueOf((java.lang.Class)ClassLiteral<RequestTypeType>.Value, name);
+			return (RequestTypeType)java.lang.Enum.valueOf(ClassLiteral<RequestTypeType>.Value, name);
 		}
 		[Signature("()V")]
 		private RequestTypeType(string name, int ordinal) : base(name, ordinal)

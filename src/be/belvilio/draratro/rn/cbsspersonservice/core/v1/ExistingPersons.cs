@@ -39,7 +39,7 @@ namespace be.belvilio.draratro.rn.cbsspersonservice.core.v1
 		[LineNumberTable(new byte[] { 27, 104, 139 })]
 		public virtual global::java.util.List getExistingPersons()
 		{
-			if ((object)existingPersons == null)
+			if (existingPersons == null)
 			{
 				existingPersons = new global::java.util.ArrayList();
 			}

@@ -51,7 +51,7 @@ namespace be.belvilio.draratro.rn.registries.commons.v1
 			// no errors has a null field until this is called.
 			if (this.validationErrors == null)
 			{
-				this.validationErrors = (global::java.util.List)new global::java.util.ArrayList();
+				this.validationErrors = new global::java.util.ArrayList();
 			}
 			// The live list is returned, not a copy; add entries through it, since there is no
 			// setter.

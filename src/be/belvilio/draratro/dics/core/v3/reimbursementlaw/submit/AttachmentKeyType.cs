@@ -43,10 +43,7 @@ namespace be.belvilio.draratro.dics.core.v3.reimbursementlaw.submit
 		}
 
 		public virtual void setSequenceNr(global::System.Int16 value) {
-			// Widening to int and narrowing back yields the same value for every Int16, e.g. -5
-			// stays -5 and 32767 stays 32767; the setter never changes its input.
-			int widened = (int)value;
-			sequenceNr = (global::System.Int16)widened;
+			sequenceNr = value;
 		}
 
 		// Lets .NET code pass this record wherever a Java Serializable is expected.

@@ -133,7 +133,7 @@ namespace be.belvilio.draratro.standards.kmehr.mycarenet.cd.v1
 		[HideFromJava]
 		protected virtual  void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.writeObject((object)this, info);
+			ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
 		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
@@ -144,7 +144,7 @@ namespace be.belvilio.draratro.standards.kmehr.mycarenet.cd.v1
 		[HideFromJava]
 		protected CDHEADING(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.readObject((object)this, info);
+			ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

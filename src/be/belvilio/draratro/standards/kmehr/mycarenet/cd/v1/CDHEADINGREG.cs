@@ -136,7 +136,7 @@ namespace be.belvilio.draratro.standards.kmehr.mycarenet.cd.v1
 		[HideFromJava]
 		protected virtual  void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.writeObject((object)this, info);
+			ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
 		// Forwards to the protected virtual method so subclasses can change what is written.
@@ -151,7 +151,7 @@ namespace be.belvilio.draratro.standards.kmehr.mycarenet.cd.v1
 		[HideFromJava]
 		protected CDHEADINGREG(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.readObject((object)this, info);
+			ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

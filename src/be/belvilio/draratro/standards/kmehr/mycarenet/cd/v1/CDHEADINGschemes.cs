@@ -51,7 +51,7 @@ namespace be.belvilio.draratro.standards.kmehr.mycarenet.cd.v1
 			// Exact, case-sensitive match on the XML text; anything else is refused.
 			foreach (CDHEADINGschemes scheme in values())
 			{
-				if (java.lang.String.instancehelper_equals(scheme.enumValue, (object)v))
+				if (java.lang.String.instancehelper_equals(scheme.enumValue, v))
 				{
 					return scheme;
 				}

@@ -53,7 +53,7 @@ namespace be.belvilio.draratro.technicalconnector.tests.beid.domain.testcard
 		public static SpecType valueOf(string name)
 		{
 			// An unknown or null name throws from Enum.valueOf rather than returning null.
-			return (SpecType)(object)java.lang.Enum.valueOf(ClassLiteral<SpecType>.Value, name);
+			return (SpecType)java.lang.Enum.valueOf(ClassLiteral<SpecType>.Value, name);
 		}
 
 		[LineNumberTable(43)]

@@ -39,7 +39,7 @@ namespace be.bratavan.mycarenet.esb.medicaladvisoragreement.chap4.ask.v1
         [IKVM.Attributes.HideFromJava]
         protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
         {
-            global::ikvm.@internal.Serialization.writeObject((object)this, i);
+            global::ikvm.@internal.Serialization.writeObject(this, i);
         }
 
         void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
@@ -52,7 +52,7 @@ namespace be.bratavan.mycarenet.esb.medicaladvisoragreement.chap4.ask.v1
         [IKVM.Attributes.HideFromJava]
         protected ResponseType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
         {
-            global::ikvm.@internal.Serialization.readObject((object)this, i);
+            global::ikvm.@internal.Serialization.readObject(this, i);
         }
     }
 }

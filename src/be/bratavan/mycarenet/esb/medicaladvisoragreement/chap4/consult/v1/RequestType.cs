@@ -36,7 +36,7 @@ namespace be.bratavan.mycarenet.esb.medicaladvisoragreement.chap4.consult.v1
         [IKVM.Attributes.HideFromJava]
         protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
         {
-            global::ikvm.@internal.Serialization.writeObject((object)this, i);
+            global::ikvm.@internal.Serialization.writeObject(this, i);
         }
 
         void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
@@ -48,7 +48,7 @@ namespace be.bratavan.mycarenet.esb.medicaladvisoragreement.chap4.consult.v1
         [IKVM.Attributes.HideFromJava]
         protected RequestType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
         {
-            global::ikvm.@internal.Serialization.readObject((object)this, i);
+            global::ikvm.@internal.Serialization.readObject(this, i);
         }
     }
 }
