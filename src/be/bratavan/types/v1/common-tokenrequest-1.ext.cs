@@ -245,27 +245,27 @@ namespace be.bratavan.types.v1
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(Blob i)
+		public static implicit operator global::java.io.Serializable(Blob value)
 		{
-			return global::ikvm.@internal.CastUtil.Cast<Blob, global::java.io.Serializable>(i);
+			return global::ikvm.@internal.CastUtil.Cast<Blob, global::java.io.Serializable>(value);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
 		[global::System.Security.SecurityCritical]
-		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.writeObject(this, i);
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		protected Blob(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
+		protected Blob(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.readObject(this, i);
+			global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 
-		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p_1, global::System.Runtime.Serialization.StreamingContext p_2)
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			GetObjectData(p_1, p_2);
+			GetObjectData(info, context);
 		}
 
 }
@@ -354,27 +354,27 @@ namespace be.bratavan.types.v1
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(CareReceiverIdType i)
+		public static implicit operator global::java.io.Serializable(CareReceiverIdType value)
 		{
-			return global::ikvm.@internal.CastUtil.Cast<CareReceiverIdType, global::java.io.Serializable>(i);
+			return global::ikvm.@internal.CastUtil.Cast<CareReceiverIdType, global::java.io.Serializable>(value);
 		}
 
 		[global::System.Security.SecurityCritical]
 		[global::IKVM.Attributes.HideFromJava]
-		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.writeObject(this, i);
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		protected CareReceiverIdType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
+		protected CareReceiverIdType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.readObject(this, i);
+			global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 
-		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p_1, global::System.Runtime.Serialization.StreamingContext p_2)
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			GetObjectData(p_1, p_2);
+			GetObjectData(info, context);
 		}
 
 }

@@ -19,8 +19,8 @@ namespace be.bratavan.nip.async.generic
 		}
 
 		[HideFromJava]
-		protected MsgQuery(SerializationInfo i, StreamingContext v)
-			: base(i, v)
+		protected MsgQuery(SerializationInfo info, StreamingContext context)
+			: base(info, context)
 		{
 		}
 	}

@@ -31,9 +31,9 @@ namespace be.bratavan.nip.async.generic
 	public class Post : java.lang.Object, ISerializable, java.io.Serializable.__Interface
 	{
 		[HideFromJava]
-		public static implicit operator Serializable(Post i)
+		public static implicit operator Serializable(Post value)
 		{
-			return Serializable.Cast(i);
+			return Serializable.Cast(value);
 		}
 
 		[LineNumberTable(52)]
@@ -97,22 +97,22 @@ namespace be.bratavan.nip.async.generic
 
 		[SecurityCritical]
 		[HideFromJava]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext v)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
 			// .NET serialization delegates to the IKVM bridge so the Java serialization rules
 			// apply to these fields.
-			ikvm.@internal.Serialization.writeObject(this, i);
+			ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			GetObjectData(p0, p1);
+			GetObjectData(info, context);
 		}
 
 		[HideFromJava]
-		protected Post(SerializationInfo i, StreamingContext v)
+		protected Post(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.readObject(this, i);
+			ikvm.@internal.Serialization.readObject(this, info);
 		}
 
 		// Changing this value makes previously serialized instances unreadable by Java

@@ -25,9 +25,9 @@ namespace be.bratavan.nip.async.generic
 	public class PostResponse : java.lang.Object, ISerializable, java.io.Serializable.__Interface
 	{
 		[HideFromJava]
-		public static implicit operator Serializable(PostResponse i)
+		public static implicit operator Serializable(PostResponse value)
 		{
-			return Serializable.Cast(i);
+			return Serializable.Cast(value);
 		}
 
 		[LineNumberTable(45)]
@@ -55,21 +55,21 @@ namespace be.bratavan.nip.async.generic
 
 		[SecurityCritical]
 		[HideFromJava]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext v)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
 			// Delegates to the IKVM bridge, as in the other message types.
-			ikvm.@internal.Serialization.writeObject(this, i);
+			ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			GetObjectData(p0, p1);
+			GetObjectData(info, context);
 		}
 
 		[HideFromJava]
-		protected PostResponse(SerializationInfo i, StreamingContext v)
+		protected PostResponse(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.readObject(this, i);
+			ikvm.@internal.Serialization.readObject(this, info);
 		}
 
 		private const long serialVersionUID = 1L;

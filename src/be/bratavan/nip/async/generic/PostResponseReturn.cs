@@ -27,9 +27,9 @@ namespace be.bratavan.nip.async.generic
 	public class PostResponseReturn : java.lang.Object, ISerializable, java.io.Serializable.__Interface
 	{
 		[HideFromJava]
-		public static implicit operator Serializable(PostResponseReturn i)
+		public static implicit operator Serializable(PostResponseReturn value)
 		{
-			return Serializable.Cast(i);
+			return Serializable.Cast(value);
 		}
 
 		[LineNumberTable(46)]
@@ -75,21 +75,21 @@ namespace be.bratavan.nip.async.generic
 
 		[SecurityCritical]
 		[HideFromJava]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext v)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
 			// Delegates to the IKVM bridge, keeping Java serialization semantics.
-			ikvm.@internal.Serialization.writeObject(this, i);
+			ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			GetObjectData(p0, p1);
+			GetObjectData(info, context);
 		}
 
 		[HideFromJava]
-		protected PostResponseReturn(SerializationInfo i, StreamingContext v)
+		protected PostResponseReturn(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.readObject(this, i);
+			ikvm.@internal.Serialization.readObject(this, info);
 		}
 
 		private const long serialVersionUID = 1L;

@@ -29,9 +29,9 @@ namespace be.bratavan.nip.async.generic
 	public class Query : java.lang.Object, ISerializable, java.io.Serializable.__Interface
 	{
 		[HideFromJava]
-		public static implicit operator Serializable(Query i)
+		public static implicit operator Serializable(Query value)
 		{
-			return Serializable.Cast(i);
+			return Serializable.Cast(value);
 		}
 
 		[LineNumberTable(49)]
@@ -87,20 +87,20 @@ namespace be.bratavan.nip.async.generic
 
 		[SecurityCritical]
 		[HideFromJava]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext v)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.writeObject(this, i);
+			ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			GetObjectData(p0, p1);
+			GetObjectData(info, context);
 		}
 
 		[HideFromJava]
-		protected Query(SerializationInfo i, StreamingContext v)
+		protected Query(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.readObject(this, i);
+			ikvm.@internal.Serialization.readObject(this, info);
 		}
 
 		private const long serialVersionUID = 1L;

@@ -29,9 +29,9 @@ namespace be.bratavan.nip.async.generic
 	public class RejectInb : java.lang.Object, Serializable.__Interface, ISerializable
 	{
 		[HideFromJava]
-		public static implicit operator Serializable(RejectInb i)
+		public static implicit operator Serializable(RejectInb value)
 		{
-			return Serializable.Cast(i);
+			return Serializable.Cast(value);
 		}
 
 		[LineNumberTable(51)]
@@ -95,21 +95,21 @@ namespace be.bratavan.nip.async.generic
 
 		[SecurityCritical]
 		[HideFromJava]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext v)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
 			// Delegates to the IKVM bridge so Java serialization rules apply.
-			ikvm.@internal.Serialization.writeObject(this, i);
+			ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			GetObjectData(p0, p1);
+			GetObjectData(info, context);
 		}
 
 		[HideFromJava]
-		protected RejectInb(SerializationInfo i, StreamingContext v)
+		protected RejectInb(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.readObject(this, i);
+			ikvm.@internal.Serialization.readObject(this, info);
 		}
 
 		private const long serialVersionUID = 1L;

@@ -30,9 +30,9 @@ namespace be.bratavan.nip.async.generic
 	public class RejectOutb : java.lang.Object, Serializable.__Interface, ISerializable
 	{
 		[HideFromJava]
-		public static implicit operator Serializable(RejectOutb i)
+		public static implicit operator Serializable(RejectOutb value)
 		{
-			return Serializable.Cast(i);
+			return Serializable.Cast(value);
 		}
 
 		[LineNumberTable(54)]
@@ -114,21 +114,21 @@ namespace be.bratavan.nip.async.generic
 
 		[SecurityCritical]
 		[HideFromJava]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext v)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
 			// Delegates to the IKVM bridge, as in the other message types.
-			ikvm.@internal.Serialization.writeObject(this, i);
+			ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			GetObjectData(p0, p1);
+			GetObjectData(info, context);
 		}
 
 		[HideFromJava]
-		protected RejectOutb(SerializationInfo i, StreamingContext v)
+		protected RejectOutb(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.readObject(this, i);
+			ikvm.@internal.Serialization.readObject(this, info);
 		}
 
 		private const long serialVersionUID = 1L;

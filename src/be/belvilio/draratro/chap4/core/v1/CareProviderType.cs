@@ -67,29 +67,29 @@ namespace be.belvilio.draratro.chap4.core.v1
 		}
 		
 		[HideFromJava]
-		public static implicit operator java.io.Serializable(CareProviderType i)
+		public static implicit operator java.io.Serializable(CareProviderType value)
 		{
-			return java.io.Serializable.Cast(i);
+			return java.io.Serializable.Cast(value);
 		}
 		
 		// Writes the fields through the IKVM bridge so .NET serialization follows the Java
 		// serialization rules for this type.
 		[SecurityCritical]
 		[HideFromJava]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext v)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.writeObject(this, i);
+			ikvm.@internal.Serialization.writeObject(this, info);
 		}
 		
-		void System.Runtime.Serialization.ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void System.Runtime.Serialization.ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			this.GetObjectData(p0, p1);
+			this.GetObjectData(info, context);
 		}
 		
 		[HideFromJava]
-		protected CareProviderType(SerializationInfo i, StreamingContext v)
+		protected CareProviderType(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.readObject(this, i);
+			ikvm.@internal.Serialization.readObject(this, info);
 		}
 		
 		// Marked required, so the schema expects a Nihii element in every care provider; the

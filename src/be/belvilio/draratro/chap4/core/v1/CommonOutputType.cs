@@ -67,29 +67,29 @@ namespace be.belvilio.draratro.chap4.core.v1
 		}
 		
 		[HideFromJava]
-		public static implicit operator java.io.Serializable(CommonOutputType i)
+		public static implicit operator java.io.Serializable(CommonOutputType value)
 		{
-			return java.io.Serializable.Cast(i);
+			return java.io.Serializable.Cast(value);
 		}
 		
 		// Protected and virtual so a subclass can extend serialization; the explicit interface
 		// method below sends .NET calls here.
 		[SecurityCritical]
 		[HideFromJava]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext v)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.writeObject(this, i);
+			ikvm.@internal.Serialization.writeObject(this, info);
 		}
 		
-		void System.Runtime.Serialization.ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void System.Runtime.Serialization.ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			this.GetObjectData(p0, p1);
+			this.GetObjectData(info, context);
 		}
 		
 		[HideFromJava]
-		protected CommonOutputType(SerializationInfo i, StreamingContext v)
+		protected CommonOutputType(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.readObject(this, i);
+			ikvm.@internal.Serialization.readObject(this, info);
 		}
 		
 		// All three references are optional; a null field gives no element rather than an empty

@@ -81,27 +81,27 @@ namespace be.belvilio.draratro.chap4.core.v1
 		}
 		
 		[HideFromJava]
-		public static implicit operator java.io.Serializable(FaultType i)
+		public static implicit operator java.io.Serializable(FaultType value)
 		{
-			return java.io.Serializable.Cast(i);
+			return java.io.Serializable.Cast(value);
 		}
 		
 		[HideFromJava]
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext v)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.writeObject(this, i);
+			ikvm.@internal.Serialization.writeObject(this, info);
 		}
 		
-		void System.Runtime.Serialization.ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void System.Runtime.Serialization.ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			this.GetObjectData(p0, p1);
+			this.GetObjectData(info, context);
 		}
 		
 		[HideFromJava]
-		protected FaultType(SerializationInfo i, StreamingContext v)
+		protected FaultType(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.readObject(this, i);
+			ikvm.@internal.Serialization.readObject(this, info);
 		}
 		
 		// FaultCode, FaultSource and Message are all required by the schema but not checked on

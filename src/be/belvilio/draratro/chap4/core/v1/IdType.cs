@@ -63,15 +63,15 @@ namespace be.belvilio.draratro.chap4.core.v1
 		}
 		
 		[HideFromJava]
-		public static implicit operator java.io.Serializable(IdType i)
+		public static implicit operator java.io.Serializable(IdType value)
 		{
-			return java.io.Serializable.Cast(i);
+			return java.io.Serializable.Cast(value);
 		}
 		
 		// Passes deserialization to the base constructor, which restores the fields through the
 		// inherited mechanism.
 		[HideFromJava]
-		protected IdType(SerializationInfo i, StreamingContext v) : base(i,v)
+		protected IdType(SerializationInfo info, StreamingContext context) : base(info,context)
 		{
 		}
 		

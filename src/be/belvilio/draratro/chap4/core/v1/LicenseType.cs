@@ -53,28 +53,28 @@ namespace be.belvilio.draratro.chap4.core.v1
 		}
 		
 		[HideFromJava]
-		public static implicit operator java.io.Serializable(LicenseType i)
+		public static implicit operator java.io.Serializable(LicenseType value)
 		{
-			return java.io.Serializable.Cast(i);
+			return java.io.Serializable.Cast(value);
 		}
 		
 		// Serialization copies every field, the password included, into the SerializationInfo.
 		[HideFromJava]
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext v)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.writeObject(this, i);
+			ikvm.@internal.Serialization.writeObject(this, info);
 		}
 		
-		void System.Runtime.Serialization.ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void System.Runtime.Serialization.ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			this.GetObjectData(p0, p1);
+			this.GetObjectData(info, context);
 		}
 		
 		[HideFromJava]
-		protected LicenseType(SerializationInfo i, StreamingContext v)
+		protected LicenseType(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.readObject(this, i);
+			ikvm.@internal.Serialization.readObject(this, info);
 		}
 		
 		[XmlElement(name = "Username", required = true)]

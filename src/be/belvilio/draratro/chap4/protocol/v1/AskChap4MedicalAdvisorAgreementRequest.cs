@@ -23,10 +23,10 @@ namespace be.belvilio.draratro.chap4.protocol.v1
 	{
 		// Lets this request be passed where a java.io.Serializable is expected, by wrapping the
 		// instance in that struct.
-		public static implicit operator global::java.io.Serializable(AskChap4MedicalAdvisorAgreementRequest i)
+		public static implicit operator global::java.io.Serializable(AskChap4MedicalAdvisorAgreementRequest value)
 		{
 			global::java.io.Serializable result;
-			result.__ref = i;
+			result.__ref = value;
 			return result;
 		}
 

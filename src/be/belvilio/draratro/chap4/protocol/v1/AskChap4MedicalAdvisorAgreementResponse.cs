@@ -22,10 +22,10 @@ namespace be.belvilio.draratro.chap4.protocol.v1
 	public class AskChap4MedicalAdvisorAgreementResponse : global::be.belvilio.draratro.commons.protocol.v1.ResponseType, global::java.io.Serializable.__Interface
 	{
 		// Wraps the response so it can be used where a java.io.Serializable is expected.
-		public static implicit operator global::java.io.Serializable(AskChap4MedicalAdvisorAgreementResponse i)
+		public static implicit operator global::java.io.Serializable(AskChap4MedicalAdvisorAgreementResponse value)
 		{
 			global::java.io.Serializable result;
-			result.__ref = i;
+			result.__ref = value;
 			return result;
 		}
 

@@ -22,10 +22,10 @@ namespace be.belvilio.draratro.chap4.protocol.v1
 	public class ConsultChap4MedicalAdvisorAgreementRequest : global::be.belvilio.draratro.commons.protocol.v1.RequestType, global::java.io.Serializable.__Interface
 	{
 		// Wraps this request in the java.io.Serializable struct so it can go to Java-typed APIs.
-		public static implicit operator global::java.io.Serializable(ConsultChap4MedicalAdvisorAgreementRequest i)
+		public static implicit operator global::java.io.Serializable(ConsultChap4MedicalAdvisorAgreementRequest value)
 		{
 			global::java.io.Serializable result;
-			result.__ref = i;
+			result.__ref = value;
 			return result;
 		}
 

@@ -21,10 +21,10 @@ namespace be.belvilio.draratro.chap4.protocol.v1
 	public class ConsultChap4MedicalAdvisorAgreementResponse : global::be.belvilio.draratro.commons.protocol.v1.ResponseType, global::java.io.Serializable.__Interface
 	{
 		// Wraps this response for use as a java.io.Serializable.
-		public static implicit operator global::java.io.Serializable(ConsultChap4MedicalAdvisorAgreementResponse i)
+		public static implicit operator global::java.io.Serializable(ConsultChap4MedicalAdvisorAgreementResponse value)
 		{
 			global::java.io.Serializable result;
-			result.__ref = i;
+			result.__ref = value;
 			return result;
 		}
 

@@ -20,10 +20,10 @@ namespace be.belvilio.draratro.commons.core.v1
 	[Serializable]
 	public class Country : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
 	{
-		public static implicit operator global::java.io.Serializable(Country i)
+		public static implicit operator global::java.io.Serializable(Country value)
 		{
 			global::java.io.Serializable result;
-			result.__ref = i;
+			result.__ref = value;
 			return result;
 		}
 
@@ -39,9 +39,9 @@ namespace be.belvilio.draratro.commons.core.v1
 		// Explicit interface entry point; it forwards to the virtual method so overrides take
 		// effect.
 		[global::IKVM.Attributes.HideFromJava]
-		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			this.GetObjectData(p0, p1);
+			this.GetObjectData(info, context);
 		}
 
 		// Rebuilds the fields from info through IKVM instead of a base-class constructor.

@@ -20,10 +20,10 @@ namespace be.belvilio.draratro.commons.core.v1
 	[Serializable]
 	public class Municipality : global::java.lang.Object, global::java.io.Serializable.__Interface, global::System.Runtime.Serialization.ISerializable
 	{
-		public static implicit operator global::java.io.Serializable(Municipality i)
+		public static implicit operator global::java.io.Serializable(Municipality value)
 		{
 			global::java.io.Serializable result;
-			result.__ref = i;
+			result.__ref = value;
 			return result;
 		}
 
@@ -38,9 +38,9 @@ namespace be.belvilio.draratro.commons.core.v1
 
 		// Forwards the interface call to the virtual overload.
 		[global::IKVM.Attributes.HideFromJava]
-		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			this.GetObjectData(p0, p1);
+			this.GetObjectData(info, context);
 		}
 
 		// Restores the fields from info through IKVM.

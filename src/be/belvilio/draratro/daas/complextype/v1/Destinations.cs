@@ -64,24 +64,24 @@ namespace be.belvilio.draratro.daas.complextype.v1
 
 		[SecurityCritical]
 		[HideFromJava]
-		protected virtual void GetObjectData(SerializationInfo f, StreamingContext g)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
 			// The .NET serialization hook defers to Java serialization so both runtimes see one
 			// object format.
-			Serialization.writeObject(this, f);
+			Serialization.writeObject(this, info);
 		}
 
-		void global::System.Runtime.Serialization.ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			GetObjectData(p0, p1);
+			GetObjectData(info, context);
 		}
 
 		// Deserialization constructor that rebuilds the fields through the Java serialization
 		// reader.
 		[HideFromJava]
-		protected Destinations(SerializationInfo f, StreamingContext g)
+		protected Destinations(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.readObject(this, f);
+			Serialization.readObject(this, info);
 		}
 	}
 }

@@ -28,8 +28,8 @@ namespace be.belvilio.draratro.daas.complextype.v1
 
 		// Needed so .NET deserialization can reach the base class state.
 		[global::IKVM.Attributes.HideFromJava]
-		protected Name(global::System.Runtime.Serialization.SerializationInfo f, global::System.Runtime.Serialization.StreamingContext g)
-			: base(f, g)
+		protected Name(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+			: base(info, context)
 		{
 		}
 	}

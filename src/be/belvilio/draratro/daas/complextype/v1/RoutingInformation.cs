@@ -57,28 +57,28 @@ namespace be.belvilio.draratro.daas.complextype.v1
 
         [HideFromJava]
         [SecurityCritical]
-        protected virtual void GetObjectData(SerializationInfo f, StreamingContext g)
+        protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
         {
             // Serialization writes the object's fields through the shared writer, so the field set
             // and serialVersionUID must stay in step with the streaming constructor below.
-            ikvm.@internal.Serialization.writeObject(this, f);
+            ikvm.@internal.Serialization.writeObject(this, info);
         }
 
 
         // The explicit interface member only forwards to the protected virtual overload, so
         // subclasses can override serialization without reimplementing ISerializable.
-        void System.Runtime.Serialization.ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+        void System.Runtime.Serialization.ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            GetObjectData(p0, p1);
+            GetObjectData(info, context);
         }
         
         
         // Deserialization constructor, paired with GetObjectData: the fields are read back in
         // place by the shared reader, so it must not initialise them first.
         [HideFromJava]
-        protected RoutingInformation(SerializationInfo f, StreamingContext g)
+        protected RoutingInformation(SerializationInfo info, StreamingContext context)
         {
-            ikvm.@internal.Serialization.readObject(this, f);
+            ikvm.@internal.Serialization.readObject(this, info);
         }
     }
 }

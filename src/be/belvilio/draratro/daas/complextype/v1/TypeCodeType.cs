@@ -59,19 +59,19 @@ namespace be.belvilio.draratro.daas.complextype.v1
         // set back. Changing the fields without changing serialVersionUID breaks older streams.
         [HideFromJava]
         [SecurityCritical]
-        protected virtual void GetObjectData(SerializationInfo f, StreamingContext g)
+        protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            ikvm.@internal.Serialization.writeObject(this, f);
+            ikvm.@internal.Serialization.writeObject(this, info);
         }
-        void System.Runtime.Serialization.ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+        void System.Runtime.Serialization.ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            GetObjectData(p0, p1);
+            GetObjectData(info, context);
         }
         
         [HideFromJava]
-        protected TypeCodeType(SerializationInfo f, StreamingContext g)
+        protected TypeCodeType(SerializationInfo info, StreamingContext context)
         {
-            ikvm.@internal.Serialization.readObject(this, f);
+            ikvm.@internal.Serialization.readObject(this, info);
         }
     }
 }

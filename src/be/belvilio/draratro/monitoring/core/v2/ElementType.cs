@@ -137,10 +137,10 @@ namespace be.belvilio.draratro.monitoring.core.v2
 		// Lets this object stand where a Java Serializable value is expected, by wrapping the
 		// reference.
 		[HideFromJava]
-		public static implicit operator global::java.io.Serializable(ElementType i)
+		public static implicit operator global::java.io.Serializable(ElementType value)
 		{
 			global::java.io.Serializable result = default(global::java.io.Serializable);
-			result.__ref = i;
+			result.__ref = value;
 			return result;
 		}
 
@@ -149,23 +149,23 @@ namespace be.belvilio.draratro.monitoring.core.v2
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SecurityCritical]
 		[HideFromJava]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext v)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.writeObject(this, i);
+			Serialization.writeObject(this, info);
 		}
 
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			GetObjectData(p0, p1);
+			GetObjectData(info, context);
 		}
 
 		// Deserialization constructor: fields are filled by readObject, not by the public
 		// constructor.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[HideFromJava]
-		protected ElementType(SerializationInfo i, StreamingContext v)
+		protected ElementType(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.readObject(this, i);
+			Serialization.readObject(this, info);
 		}
 	}
 }

@@ -58,31 +58,31 @@ namespace be.belvilio.draratro.monitoring.core.v2
 		}
 
 		[HideFromJava]
-		public static implicit operator global::java.io.Serializable(MonitoringType i)
+		public static implicit operator global::java.io.Serializable(MonitoringType value)
 		{
 			global::java.io.Serializable result = default(global::java.io.Serializable);
-			result.__ref = i;
+			result.__ref = value;
 			return result;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Security.SecurityCritical]
 		[HideFromJava]
-		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.writeObject(this, i);
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			this.GetObjectData(p0, p1);
+			this.GetObjectData(info, context);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[HideFromJava]
-		protected MonitoringType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
+		protected MonitoringType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.readObject(this, i);
+			global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

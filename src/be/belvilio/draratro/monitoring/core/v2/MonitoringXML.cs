@@ -41,32 +41,32 @@ namespace be.belvilio.draratro.monitoring.core.v2
 		}
 
 		[HideFromJava]
-		public static implicit operator global::java.io.Serializable(MonitoringXML i)
+		public static implicit operator global::java.io.Serializable(MonitoringXML value)
 		{
 			global::java.io.Serializable result = default(global::java.io.Serializable);
-			result.__ref = i;
+			result.__ref = value;
 			return result;
 		}
 
 		[HideFromJava]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Security.SecurityCritical]
-		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.writeObject(this, i);
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			this.GetObjectData(p0, p1);
+			this.GetObjectData(info, context);
 		}
 
 		// Deserialization constructor. State is restored by the Java serialization reader.
 		[HideFromJava]
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		protected MonitoringXML(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
+		protected MonitoringXML(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.readObject(this, i);
+			global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

@@ -47,31 +47,31 @@ namespace be.belvilio.draratro.monitoring.core.v2
 		}
 
 		[HideFromJava]
-		public static implicit operator global::java.io.Serializable(SchemaType i)
+		public static implicit operator global::java.io.Serializable(SchemaType value)
 		{
 			global::java.io.Serializable result = default(global::java.io.Serializable);
-			result.__ref = i;
+			result.__ref = value;
 			return result;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[HideFromJava]
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext v)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.writeObject(this, i);
+			Serialization.writeObject(this, info);
 		}
 
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			GetObjectData(p0, p1);
+			GetObjectData(info, context);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[HideFromJava]
-		protected SchemaType(SerializationInfo i, StreamingContext v)
+		protected SchemaType(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.readObject(this, i);
+			Serialization.readObject(this, info);
 		}
 	}
 }

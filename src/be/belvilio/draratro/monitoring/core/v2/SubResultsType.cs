@@ -146,28 +146,28 @@ namespace be.belvilio.draratro.monitoring.core.v2
 		}
 
 		[HideFromJava]
-		public static implicit operator global::java.io.Serializable(SubResultsType i)
+		public static implicit operator global::java.io.Serializable(SubResultsType value)
 		{
-			return global::java.io.Serializable.Cast(i);
+			return global::java.io.Serializable.Cast(value);
 		}
 
 		// .NET serialization goes through the Java serialization bridge, so the Java-visible field
 		// set and serialVersionUID decide compatibility.
 		[HideFromJava, SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext v)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.writeObject(this, i);
+			ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
 		[HideFromJava]
-		protected SubResultsType(SerializationInfo i, StreamingContext v)
+		protected SubResultsType(SerializationInfo info, StreamingContext context)
 		{
-			ikvm.@internal.Serialization.readObject(this, i);
+			ikvm.@internal.Serialization.readObject(this, info);
 		}
 
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			this.GetObjectData(p0, p1);
+			this.GetObjectData(info, context);
 		}
 	}
 }

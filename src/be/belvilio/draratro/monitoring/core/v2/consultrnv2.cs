@@ -96,14 +96,14 @@ namespace be.belvilio.draratro.monitoring.core.v2
         }
         
         [global::IKVM.Attributes.HideFromJava]
-        public static implicit operator global::java.io.Serializable(ResultsType v)
+        public static implicit operator global::java.io.Serializable(ResultsType value)
         {
-            global::java.io.Serializable __result;
+            global::java.io.Serializable result;
             // The implicit conversion wraps the instance in the java.io.Serializable struct so it
             // can be passed where Java code expects that interface; the wrapped reference is the
             // same object, so changes made through either view are shared.
-            __result.__ref = v;
-            return __result;
+            result.__ref = value;
+            return result;
         }
 
         [global::System.Security.SecurityCritical]
@@ -171,11 +171,11 @@ namespace be.belvilio.draratro.monitoring.core.v2
         }
         
         [global::IKVM.Attributes.HideFromJava]
-        public static implicit operator global::java.io.Serializable(SchemaType v)
+        public static implicit operator global::java.io.Serializable(SchemaType value)
         {
-            global::java.io.Serializable __result;
-            __result.__ref = v;
-            return __result;
+            global::java.io.Serializable result;
+            result.__ref = value;
+            return result;
         }
 
         [global::System.Security.SecurityCritical]

@@ -56,15 +56,15 @@ namespace be.belvilio.draratro.monitoring.protocol.v2
 		}
 
 		[HideFromJava]
-		public static implicit operator java.io.Serializable(AliveCheckRequest i)
+		public static implicit operator java.io.Serializable(AliveCheckRequest value)
 		{
-			return java.io.Serializable.Cast(i);
+			return java.io.Serializable.Cast(value);
 		}
 
 		// Deserialization constructor, needed for .NET serialization of this subclass; all state
 		// lives in the base type.
 		[HideFromJava]
-		protected AliveCheckRequest(SerializationInfo i, StreamingContext v) : base(i, v)
+		protected AliveCheckRequest(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}
 	}

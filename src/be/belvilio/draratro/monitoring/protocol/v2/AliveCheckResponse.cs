@@ -94,13 +94,13 @@ namespace be.belvilio.draratro.monitoring.protocol.v2
 		}
 
 		[HideFromJava]
-		public static implicit operator java.io.Serializable(AliveCheckResponse i)
+		public static implicit operator java.io.Serializable(AliveCheckResponse value)
 		{
-			return java.io.Serializable.Cast(i);
+			return java.io.Serializable.Cast(value);
 		}
 
 		[HideFromJava]
-		protected AliveCheckResponse(SerializationInfo i, StreamingContext v) : base(i, v)
+		protected AliveCheckResponse(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}
 	}

@@ -189,20 +189,20 @@ namespace be.belvilio.draratro.rn.baselegaldata.v1
 		public virtual void setInceptionDate(org.joda.time.DateTime value) { inceptionDate = value; }
 
 		[HideFromJava]
-		public static implicit operator java.io.Serializable(AbstractOptionalContactAddressType q) => java.io.Serializable.Cast(q);
+		public static implicit operator java.io.Serializable(AbstractOptionalContactAddressType value) => java.io.Serializable.Cast(value);
 
 		// Routes .NET serialization through IKVM's Java serialization, so the object graph follows
 		// Java writeObject rules. Overrides should stay paired with the deserialization
 		// constructor below.
 		[HideFromJava]
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo q, StreamingContext r) { ikvm.@internal.Serialization.writeObject(this, q); }
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context) { ikvm.@internal.Serialization.writeObject(this, info); }
 		// The explicit interface member forwards to the virtual method, so a subtype's override is
 		// the one that runs.
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1) { GetObjectData(p0, p1); }
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context) { GetObjectData(info, context); }
 		// The .NET formatter looks for this exact signature when deserializing. It rebuilds the
 		// fields through IKVM's Java readObject.
 		[HideFromJava]
-		protected AbstractOptionalContactAddressType(SerializationInfo q, StreamingContext r) => ikvm.@internal.Serialization.readObject(this, q);
+		protected AbstractOptionalContactAddressType(SerializationInfo info, StreamingContext context) => ikvm.@internal.Serialization.readObject(this, info);
 	}
 }

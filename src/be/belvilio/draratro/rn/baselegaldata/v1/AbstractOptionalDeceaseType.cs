@@ -48,15 +48,15 @@ namespace be.belvilio.draratro.rn.baselegaldata.v1
 		public virtual void setDeceasePlace(LocationType value) { deceasePlace = value; }
 
 		[HideFromJava]
-		public static implicit operator java.io.Serializable(AbstractOptionalDeceaseType q) => java.io.Serializable.Cast(q);
+		public static implicit operator java.io.Serializable(AbstractOptionalDeceaseType value) => java.io.Serializable.Cast(value);
 
 		// Serialization goes through IKVM's Java writeObject/readObject. It must stay paired with
 		// the protected deserialization constructor.
 		[HideFromJava]
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo q, StreamingContext r) { ikvm.@internal.Serialization.writeObject(this, q); }
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1) { GetObjectData(p0, p1); }
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context) { ikvm.@internal.Serialization.writeObject(this, info); }
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context) { GetObjectData(info, context); }
 		[HideFromJava]
-		protected AbstractOptionalDeceaseType(SerializationInfo q, StreamingContext r) => ikvm.@internal.Serialization.readObject(this, q);
+		protected AbstractOptionalDeceaseType(SerializationInfo info, StreamingContext context) => ikvm.@internal.Serialization.readObject(this, info);
 	}
 }

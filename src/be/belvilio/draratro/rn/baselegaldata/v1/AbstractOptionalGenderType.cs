@@ -54,15 +54,15 @@ namespace be.belvilio.draratro.rn.baselegaldata.v1
 		public virtual void setInceptionDate(org.joda.time.DateTime value) { inceptionDate = value; }
 
 		[HideFromJava]
-		public static implicit operator java.io.Serializable(AbstractOptionalGenderType q) => java.io.Serializable.Cast(q);
+		public static implicit operator java.io.Serializable(AbstractOptionalGenderType value) => java.io.Serializable.Cast(value);
 
 		// Forwards .NET serialization to IKVM's Java writeObject. The protected constructor below
 		// does the matching readObject, and the two must change together.
 		[HideFromJava]
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo q, StreamingContext r) { ikvm.@internal.Serialization.writeObject(this, q); }
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1) { GetObjectData(p0, p1); }
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context) { ikvm.@internal.Serialization.writeObject(this, info); }
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context) { GetObjectData(info, context); }
 		[HideFromJava]
-		protected AbstractOptionalGenderType(SerializationInfo q, StreamingContext r) => ikvm.@internal.Serialization.readObject(this, q);
+		protected AbstractOptionalGenderType(SerializationInfo info, StreamingContext context) => ikvm.@internal.Serialization.readObject(this, info);
 	}
 }

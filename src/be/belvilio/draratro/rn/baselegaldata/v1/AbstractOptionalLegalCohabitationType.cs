@@ -59,18 +59,18 @@ namespace be.belvilio.draratro.rn.baselegaldata.v1
 		
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		[global::System.Security.SecurityCritical]
-		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
 			// Java serialization state is carried inside the .NET SerializationInfo, so both
 			// serialization paths share one field layout.
-			global::ikvm.@internal.Serialization.writeObject(this, p0);
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 		
 		// The explicit interface member forwards to the protected virtual one so subclasses can
 		// override it.
-		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			this.GetObjectData(p0, p1);
+			this.GetObjectData(info, context);
 		}
 		
 		[global::IKVM.Attributes.HideFromJavaAttribute]

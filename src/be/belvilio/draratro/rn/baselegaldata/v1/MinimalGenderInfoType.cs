@@ -66,11 +66,11 @@ namespace be.belvilio.draratro.rn.baselegaldata.v1
 		// Lets the record be passed wherever a Java Serializable is expected, by wrapping the same
 		// instance rather than a copy.
 		[HideFromJava]
-		public static implicit operator global::java.io.Serializable(MinimalGenderInfoType _dummy_)
+		public static implicit operator global::java.io.Serializable(MinimalGenderInfoType value)
 		{
-			global::java.io.Serializable _dummy2_;
-			_dummy2_.__ref = _dummy_;
-			return _dummy2_;
+			global::java.io.Serializable result;
+			result.__ref = value;
+			return result;
 		}
 
 		[System.Security.SecurityCritical]

@@ -31,11 +31,11 @@ namespace be.belvilio.draratro.rn.baselegaldata.v1
 		}
 
 		[HideFromJava]
-		public static implicit operator global::java.io.Serializable(NameInfoDeclarationType _dummy_)
+		public static implicit operator global::java.io.Serializable(NameInfoDeclarationType value)
 		{
-			global::java.io.Serializable _dummy2_;
-			_dummy2_.__ref = _dummy_;
-			return _dummy2_;
+			global::java.io.Serializable result;
+			result.__ref = value;
+			return result;
 		}
 
 		// Has no state of its own; the base constructor restores every field.

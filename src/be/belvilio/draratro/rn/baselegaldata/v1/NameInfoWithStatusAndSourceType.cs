@@ -59,11 +59,11 @@ namespace be.belvilio.draratro.rn.baselegaldata.v1
 		}
 
 		[HideFromJava]
-		public static implicit operator global::java.io.Serializable(NameInfoWithStatusAndSourceType _dummy_)
+		public static implicit operator global::java.io.Serializable(NameInfoWithStatusAndSourceType value)
 		{
-			global::java.io.Serializable _dummy2_;
-			_dummy2_.__ref = _dummy_;
-			return _dummy2_;
+			global::java.io.Serializable result;
+			result.__ref = value;
+			return result;
 		}
 
 		// The inherited fields are restored by the base constructor. The status and source fields

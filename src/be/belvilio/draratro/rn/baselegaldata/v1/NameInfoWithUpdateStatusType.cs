@@ -44,11 +44,11 @@ namespace be.belvilio.draratro.rn.baselegaldata.v1
 		}
 
 		[HideFromJava]
-		public static implicit operator global::java.io.Serializable(NameInfoWithUpdateStatusType _dummy_)
+		public static implicit operator global::java.io.Serializable(NameInfoWithUpdateStatusType value)
 		{
-			global::java.io.Serializable _dummy2_;
-			_dummy2_.__ref = _dummy_;
-			return _dummy2_;
+			global::java.io.Serializable result;
+			result.__ref = value;
+			return result;
 		}
 
 		// Forwards to the base constructor. No field declared in this class is read here.

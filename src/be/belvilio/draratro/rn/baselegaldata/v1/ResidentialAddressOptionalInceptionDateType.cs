@@ -240,9 +240,9 @@ namespace be.belvilio.draratro.rn.baselegaldata.v1
 		}
 
 		// Lets the object be passed wherever a Java Serializable is expected.
-		public static implicit operator global::java.io.Serializable(ResidentialAddressOptionalInceptionDateType t)
+		public static implicit operator global::java.io.Serializable(ResidentialAddressOptionalInceptionDateType value)
 		{
-			return global::java.io.Serializable.Cast(t);
+			return global::java.io.Serializable.Cast(value);
 		}
 
 		// .NET serialization delegates to IKVM's Java serialization so both paths write the same

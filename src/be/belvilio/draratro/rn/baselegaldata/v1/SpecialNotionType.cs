@@ -48,9 +48,9 @@ namespace be.belvilio.draratro.rn.baselegaldata.v1
 		  return specialNotionDescriptions;
 	   }
 
-		public static implicit operator global::java.io.Serializable(SpecialNotionType t)
+		public static implicit operator global::java.io.Serializable(SpecialNotionType value)
 		{
-			return global::java.io.Serializable.Cast(t);
+			return global::java.io.Serializable.Cast(value);
 		}
 
 		[global::System.Security.SecurityCritical]

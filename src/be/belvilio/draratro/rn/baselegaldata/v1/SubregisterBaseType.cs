@@ -17,9 +17,9 @@ namespace be.belvilio.draratro.rn.baselegaldata.v1
 		{
 		}
 
-		public static implicit operator global::java.io.Serializable(SubregisterBaseType t)
+		public static implicit operator global::java.io.Serializable(SubregisterBaseType value)
 		{
-			return global::java.io.Serializable.Cast(t);
+			return global::java.io.Serializable.Cast(value);
 		}
 
 		/// <summary>

@@ -43,9 +43,9 @@ namespace be.belvilio.draratro.rn.baselegaldata.v1
 			source = value;
 		}
 
-		public static implicit operator global::java.io.Serializable(SubregisterWithStatusAndSourceType t)
+		public static implicit operator global::java.io.Serializable(SubregisterWithStatusAndSourceType value)
 		{
-			return global::java.io.Serializable.Cast(t);
+			return global::java.io.Serializable.Cast(value);
 		}
 
 		/// <summary>

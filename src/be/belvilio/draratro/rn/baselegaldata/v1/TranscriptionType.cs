@@ -45,9 +45,9 @@ namespace be.belvilio.draratro.rn.baselegaldata.v1
 			transcriptionLocation = value;
 		}
 
-		public static implicit operator global::java.io.Serializable(TranscriptionType t)
+		public static implicit operator global::java.io.Serializable(TranscriptionType value)
 		{
-			return global::java.io.Serializable.Cast(t);
+			return global::java.io.Serializable.Cast(value);
 		}
 
 		[global::System.Security.SecurityCritical]

@@ -129,9 +129,9 @@ namespace be.belvilio.draratro.rn.cbsspersonlegaldata.v1
 		}
 
 		// Converts to Java Serializable for Java APIs that take that interface.
-		public static implicit operator global::java.io.Serializable(CbssPersonRequestType t)
+		public static implicit operator global::java.io.Serializable(CbssPersonRequestType value)
 		{
-			return global::java.io.Serializable.Cast(t);
+			return global::java.io.Serializable.Cast(value);
 		}
 
 		// SecurityCritical because it fills a SerializationInfo. Subclasses that override it

@@ -56,26 +56,26 @@ namespace be.belvilio.draratro.samcivics.type.v2
 		}
 		
 		[HideFromJava]
-		public static implicit operator Serializable(AgreementTermType j) {
-			Serializable k = default;
-			k.__ref = j;
-			return k;
+		public static implicit operator Serializable(AgreementTermType value) {
+			Serializable result = default;
+			result.__ref = value;
+			return result;
 		}
 		
 		// Hands .NET serialization to the runtime helper, so both serializers see the same fields.
 		[System.Security.SecurityCritical]
 		[HideFromJava]
-		protected virtual void GetObjectData(SerializationInfo j, StreamingContext k) {
-			ikvm.@internal.Serialization.writeObject(this, j);
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context) {
+			ikvm.@internal.Serialization.writeObject(this, info);
 		}
 		
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1) {
-			GetObjectData(p0, p1);
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context) {
+			GetObjectData(info, context);
 		}
 		
 		[HideFromJava]
-		protected AgreementTermType(SerializationInfo j, StreamingContext k) {
-			ikvm.@internal.Serialization.readObject(this, j);
+		protected AgreementTermType(SerializationInfo info, StreamingContext context) {
+			ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

@@ -52,27 +52,27 @@ namespace be.belvilio.draratro.samcivics.type.v2
 		}
 		
 		[HideFromJava]
-		public static implicit operator Serializable(AmountType j) {
-			Serializable k = default;
-			k.__ref = j;
-			return k;
+		public static implicit operator Serializable(AmountType value) {
+			Serializable result = default;
+			result.__ref = value;
+			return result;
 		}
 		
 		[System.Security.SecurityCritical]
 		[HideFromJava]
-		protected virtual void GetObjectData(SerializationInfo j, StreamingContext k) {
-			ikvm.@internal.Serialization.writeObject(this, j);
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context) {
+			ikvm.@internal.Serialization.writeObject(this, info);
 		}
 		
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1) {
-			GetObjectData(p0, p1);
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context) {
+			GetObjectData(info, context);
 		}
 		
 		// .NET deserialization restores the fields through the runtime helper and does not call
 		// the public constructor.
 		[HideFromJava]
-		protected AmountType(SerializationInfo j, StreamingContext k) {
-			ikvm.@internal.Serialization.readObject(this, j);
+		protected AmountType(SerializationInfo info, StreamingContext context) {
+			ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

@@ -207,16 +207,16 @@ namespace be.belvilio.draratro.samcivics.type.v2
 		// Lets an instance be passed where java.io.Serializable is expected. The wrapper holds
 		// this same reference.
 		[HideFromJava]
-		public static implicit operator Serializable(AmppType j) {
-			Serializable k = default;
-			k.__ref = j;
-			return k;
+		public static implicit operator Serializable(AmppType value) {
+			Serializable result = default;
+			result.__ref = value;
+			return result;
 		}
 		
 		// Fields are restored by the BaseType constructor. This class adds no reading of its own.
 		[HideFromJava]
-		protected AmppType(SerializationInfo j, StreamingContext k) 
-		 : base(j, k) {
+		protected AmppType(SerializationInfo info, StreamingContext context) 
+		 : base(info, context) {
 		}
 	}
 }

@@ -44,15 +44,15 @@ namespace be.belvilio.draratro.samcivics.type.v2
 		}
 		
 		[HideFromJava]
-		public static implicit operator Serializable(AtmAndChildrenType j) {
-			Serializable k = default;
-			k.__ref = j;
-			return k;
+		public static implicit operator Serializable(AtmAndChildrenType value) {
+			Serializable result = default;
+			result.__ref = value;
+			return result;
 		}
 		
 		[HideFromJava]
-		protected AtmAndChildrenType(SerializationInfo j, StreamingContext k) 
-		 : base(j, k) {
+		protected AtmAndChildrenType(SerializationInfo info, StreamingContext context) 
+		 : base(info, context) {
 		}
 	}
 }

@@ -67,15 +67,15 @@ namespace be.belvilio.draratro.samcivics.type.v2
 		}
 		
 		[HideFromJava]
-		public static implicit operator Serializable(AtmType j) {
-			Serializable k = default;
-			k.__ref = j;
-			return k;
+		public static implicit operator Serializable(AtmType value) {
+			Serializable result = default;
+			result.__ref = value;
+			return result;
 		}
 		
 		[HideFromJava]
-		protected AtmType(SerializationInfo j, StreamingContext k) 
-		 : base(j, k) {
+		protected AtmType(SerializationInfo info, StreamingContext context) 
+		 : base(info, context) {
 		}
 	}
 }

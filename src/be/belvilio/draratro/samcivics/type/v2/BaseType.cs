@@ -64,28 +64,28 @@ namespace be.belvilio.draratro.samcivics.type.v2
 		}
 		
 		[HideFromJava]
-		public static implicit operator Serializable(BaseType j) {
-			Serializable k = default;
-			k.__ref = j;
-			return k;
+		public static implicit operator Serializable(BaseType value) {
+			Serializable result = default;
+			result.__ref = value;
+			return result;
 		}
 		
 		// Subclasses do not override this, so it also writes their fields through the runtime
 		// helper.
 		[System.Security.SecurityCritical]
 		[HideFromJava]
-		protected virtual void GetObjectData(SerializationInfo j, StreamingContext k) {
-			ikvm.@internal.Serialization.writeObject(this, j);
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context) {
+			ikvm.@internal.Serialization.writeObject(this, info);
 		}
 		
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1) {
-			GetObjectData(p0, p1);
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context) {
+			GetObjectData(info, context);
 		}
 		
 		// Derived types chain to this constructor instead of reading their own fields.
 		[HideFromJava]
-		protected BaseType(SerializationInfo j, StreamingContext k) {
-			ikvm.@internal.Serialization.readObject(this, j);
+		protected BaseType(SerializationInfo info, StreamingContext context) {
+			ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

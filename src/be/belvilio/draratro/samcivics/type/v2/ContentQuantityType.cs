@@ -20,17 +20,17 @@ namespace be.belvilio.draratro.samcivics.type.v2
 		
 		[System.Security.SecurityCritical]
 		[HideFromJava]
-		protected virtual void GetObjectData(SerializationInfo j, StreamingContext k) {
-			ikvm.@internal.Serialization.writeObject(this, j);
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context) {
+			ikvm.@internal.Serialization.writeObject(this, info);
 		}
 		
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1) {
-			GetObjectData(p0, p1);
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context) {
+			GetObjectData(info, context);
 		}
 		
 		[HideFromJava]
-		protected ContentQuantityType(SerializationInfo j, StreamingContext k) {
-			ikvm.@internal.Serialization.readObject(this, j);
+		protected ContentQuantityType(SerializationInfo info, StreamingContext context) {
+			ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

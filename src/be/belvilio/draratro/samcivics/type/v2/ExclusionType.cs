@@ -17,8 +17,8 @@ namespace be.belvilio.draratro.samcivics.type.v2
 
 		// Fields are restored by the BaseType constructor.
 		[HideFromJava]
-		protected ExclusionType(SerializationInfo j, StreamingContext k)
-		 : base(j, k) {
+		protected ExclusionType(SerializationInfo info, StreamingContext context)
+		 : base(info, context) {
 		}
 	}
 }

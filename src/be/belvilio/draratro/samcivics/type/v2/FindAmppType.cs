@@ -17,8 +17,8 @@ namespace be.belvilio.draratro.samcivics.type.v2
 
 		// Fields are restored by the BaseType constructor.
 		[HideFromJava]
-		protected FindAmppType(SerializationInfo j, StreamingContext k)
-		 : base(j, k) {
+		protected FindAmppType(SerializationInfo info, StreamingContext context)
+		 : base(info, context) {
 		}
 	}
 }

@@ -17,8 +17,8 @@ namespace be.belvilio.draratro.samcivics.type.v2
 
 		// Fields are restored by the BaseType constructor.
 		[HideFromJava]
-		protected ReimbursementType(SerializationInfo j, StreamingContext k)
-		 : base(j, k) {
+		protected ReimbursementType(SerializationInfo info, StreamingContext context)
+		 : base(info, context) {
 		}
 	}
 }

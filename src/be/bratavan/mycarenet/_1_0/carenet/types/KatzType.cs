@@ -42,20 +42,20 @@ namespace be.bratavan.mycarenet._1_0.carenet.types
 
 		[HideFromJava]
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext v)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.writeObject(this, i);
+			Serialization.writeObject(this, info);
 		}
 
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			GetObjectData(p0, p1);
+			GetObjectData(info, context);
 		}
 
 		[HideFromJava]
-		protected KatzType(SerializationInfo i, StreamingContext v)
+		protected KatzType(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.readObject(this, i);
+			Serialization.readObject(this, info);
 		}
 	}
 }

@@ -333,10 +333,10 @@ namespace be.bratavan.mycarenet._1_0.carenet.types
 		// Lets this class be passed wherever a java.io.Serializable is expected, by wrapping the
 		// reference in the interface struct. No copy is made.
 		[HideFromJava]
-		public static implicit operator global::java.io.Serializable(NurseContractualCareDetailType i)
+		public static implicit operator global::java.io.Serializable(NurseContractualCareDetailType value)
 		{
 			global::java.io.Serializable result;
-			result.__ref = i;
+			result.__ref = value;
 			return result;
 		}
 
@@ -344,22 +344,22 @@ namespace be.bratavan.mycarenet._1_0.carenet.types
 		// formatter and Java streams see the same field set.
 		[HideFromJava]
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext v)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.writeObject(this, i);
+			Serialization.writeObject(this, info);
 		}
 
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			GetObjectData(p0, p1);
+			GetObjectData(info, context);
 		}
 
 		// Deserialization constructor paired with GetObjectData. Removing it breaks .NET
 		// deserialization of this type.
 		[HideFromJava]
-		protected NurseContractualCareDetailType(SerializationInfo i, StreamingContext v)
+		protected NurseContractualCareDetailType(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.readObject(this, i);
+			Serialization.readObject(this, info);
 		}
 	}
 }

@@ -188,10 +188,10 @@ namespace be.bratavan.mycarenet._1_0.carenet.types
 		// Implicit conversion to the Java Serializable interface. It wraps this same instance
 		// without copying it.
 		[HideFromJava]
-		public static implicit operator global::java.io.Serializable(NurseContractualCareRequestDetail i)
+		public static implicit operator global::java.io.Serializable(NurseContractualCareRequestDetail value)
 		{
 			global::java.io.Serializable result;
-			result.__ref = i;
+			result.__ref = value;
 			return result;
 		}
 
@@ -199,21 +199,21 @@ namespace be.bratavan.mycarenet._1_0.carenet.types
 		// set.
 		[HideFromJava]
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext v)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.writeObject(this, i);
+			Serialization.writeObject(this, info);
 		}
 
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			GetObjectData(p0, p1);
+			GetObjectData(info, context);
 		}
 
 		// Counterpart of GetObjectData, needed for .NET deserialization.
 		[HideFromJava]
-		protected NurseContractualCareRequestDetail(SerializationInfo i, StreamingContext v)
+		protected NurseContractualCareRequestDetail(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.readObject(this, i);
+			Serialization.readObject(this, info);
 		}
 	}
 }

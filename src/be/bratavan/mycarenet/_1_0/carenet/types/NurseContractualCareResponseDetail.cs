@@ -181,31 +181,31 @@ namespace be.bratavan.mycarenet._1_0.carenet.types
 
 		// Wraps this same object as a Java Serializable, without copying it.
 		[HideFromJava]
-		public static implicit operator global::java.io.Serializable(NurseContractualCareResponseDetail i)
+		public static implicit operator global::java.io.Serializable(NurseContractualCareResponseDetail value)
 		{
 			global::java.io.Serializable result;
-			result.__ref = i;
+			result.__ref = value;
 			return result;
 		}
 
 		// .NET serialization goes through the Java writeObject path.
 		[HideFromJava]
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext v)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.writeObject(this, i);
+			Serialization.writeObject(this, info);
 		}
 
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			GetObjectData(p0, p1);
+			GetObjectData(info, context);
 		}
 
 		// Deserialization constructor. It has to stay in place for ISerializable round trips.
 		[HideFromJava]
-		protected NurseContractualCareResponseDetail(SerializationInfo i, StreamingContext v)
+		protected NurseContractualCareResponseDetail(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.readObject(this, i);
+			Serialization.readObject(this, info);
 		}
 	}
 }

@@ -270,31 +270,31 @@ namespace be.bratavan.mycarenet._1_0.carenet.types
 
 		// Wraps this instance as a Java Serializable, without copying it.
 		[HideFromJava]
-		public static implicit operator global::java.io.Serializable(NurseContractualCareUpdateDetail i)
+		public static implicit operator global::java.io.Serializable(NurseContractualCareUpdateDetail value)
 		{
 			global::java.io.Serializable result;
-			result.__ref = i;
+			result.__ref = value;
 			return result;
 		}
 
 		// .NET serialization is delegated to Java writeObject, including the Joda DateTime field.
 		[HideFromJava]
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo i, StreamingContext v)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.writeObject(this, i);
+			Serialization.writeObject(this, info);
 		}
 
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			GetObjectData(p0, p1);
+			GetObjectData(info, context);
 		}
 
 		// Deserialization constructor paired with GetObjectData.
 		[HideFromJava]
-		protected NurseContractualCareUpdateDetail(SerializationInfo i, StreamingContext v)
+		protected NurseContractualCareUpdateDetail(SerializationInfo info, StreamingContext context)
 		{
-			Serialization.readObject(this, i);
+			Serialization.readObject(this, info);
 		}
 	}
 }

@@ -69,15 +69,15 @@ namespace be.bratavan.mycarenet.esb.common.v2
         // Lets a .NET caller pass this object wherever java.io.Serializable is expected, wrapping
         // it without copying fields.
         [global::IKVM.Attributes.HideFromJava]
-        public static implicit operator java.io.Serializable(AbstractIdType i)
+        public static implicit operator java.io.Serializable(AbstractIdType value)
         {
-            return new java.io.Serializable(i);
+            return new java.io.Serializable(value);
         }
 
         // Deserialization constructor: state is restored by the base type chain, so this type adds
         // nothing of its own.
         [global::IKVM.Attributes.HideFromJava]
-        protected AbstractIdType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v) : base(i, v)
+        protected AbstractIdType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context)
         {
         }
     }

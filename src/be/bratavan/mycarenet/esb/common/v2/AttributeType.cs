@@ -81,17 +81,17 @@ namespace be.bratavan.mycarenet.esb.common.v2
         }
 
         [global::IKVM.Attributes.HideFromJava]
-        public static implicit operator java.io.Serializable(AttributeType i)
+        public static implicit operator java.io.Serializable(AttributeType value)
         {
-            return new java.io.Serializable(i);
+            return new java.io.Serializable(value);
         }
 
         // Bridges .NET serialization to the Java serialization of the fields via the IKVM runtime.
         [global::System.Security.SecurityCritical]
         [global::IKVM.Attributes.HideFromJava]
-        protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
+        protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
-            global::ikvm.@internal.Serialization.writeObject(this, i);
+            global::ikvm.@internal.Serialization.writeObject(this, info);
         }
 
         void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
@@ -102,9 +102,9 @@ namespace be.bratavan.mycarenet.esb.common.v2
         // Rebuilds the fields from the stored Java-serialized form rather than from named .NET
         // entries.
         [global::IKVM.Attributes.HideFromJava]
-        protected AttributeType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
+        protected AttributeType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
-            global::ikvm.@internal.Serialization.readObject(this, i);
+            global::ikvm.@internal.Serialization.readObject(this, info);
         }
     }
 }

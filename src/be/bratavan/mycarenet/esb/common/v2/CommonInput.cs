@@ -167,17 +167,17 @@ namespace be.bratavan.mycarenet.esb.common.v2
         }
 
         [global::IKVM.Attributes.HideFromJava]
-        public static implicit operator java.io.Serializable(CommonInput i)
+        public static implicit operator java.io.Serializable(CommonInput value)
         {
-            return new java.io.Serializable(i);
+            return new java.io.Serializable(value);
         }
 
         // Serializes the whole object graph, including both lists, via IKVM's Java serialization.
         [global::System.Security.SecurityCritical]
         [global::IKVM.Attributes.HideFromJava]
-        protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
+        protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
-            global::ikvm.@internal.Serialization.writeObject(this, i);
+            global::ikvm.@internal.Serialization.writeObject(this, info);
         }
 
         void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
@@ -188,9 +188,9 @@ namespace be.bratavan.mycarenet.esb.common.v2
         // Restores fields from Java-serialized data; a list that was never created stays null
         // until its getter runs.
         [global::IKVM.Attributes.HideFromJava]
-        protected CommonInput(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
+        protected CommonInput(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
-            global::ikvm.@internal.Serialization.readObject(this, i);
+            global::ikvm.@internal.Serialization.readObject(this, info);
         }
     }
 }

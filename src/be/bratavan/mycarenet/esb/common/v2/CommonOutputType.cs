@@ -142,17 +142,17 @@ namespace be.bratavan.mycarenet.esb.common.v2
         }
 
         [global::IKVM.Attributes.HideFromJava]
-        public static implicit operator java.io.Serializable(CommonOutputType i)
+        public static implicit operator java.io.Serializable(CommonOutputType value)
         {
-            return new java.io.Serializable(i);
+            return new java.io.Serializable(value);
         }
 
         // Delegates to IKVM so both .NET and Java serialization see the same field layout.
         [global::System.Security.SecurityCritical]
         [global::IKVM.Attributes.HideFromJava]
-        protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
+        protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
-            global::ikvm.@internal.Serialization.writeObject(this, i);
+            global::ikvm.@internal.Serialization.writeObject(this, info);
         }
 
         void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
@@ -162,9 +162,9 @@ namespace be.bratavan.mycarenet.esb.common.v2
 
         // Fields, including null lists, are restored from the stored Java-serialized form.
         [global::IKVM.Attributes.HideFromJava]
-        protected CommonOutputType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
+        protected CommonOutputType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
-            global::ikvm.@internal.Serialization.readObject(this, i);
+            global::ikvm.@internal.Serialization.readObject(this, info);
         }
     }
 }

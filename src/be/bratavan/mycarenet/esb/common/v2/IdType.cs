@@ -97,15 +97,15 @@ namespace be.bratavan.mycarenet.esb.common.v2
         }
 
         [global::IKVM.Attributes.HideFromJava]
-        public static implicit operator java.io.Serializable(IdType i)
+        public static implicit operator java.io.Serializable(IdType value)
         {
-            return new java.io.Serializable(i);
+            return new java.io.Serializable(value);
         }
 
         // All inherited fields, including Name, are restored through the AbstractIdType
         // deserialization chain.
         [global::IKVM.Attributes.HideFromJava]
-        protected IdType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v) : base(i, v)
+        protected IdType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context)
         {
         }
     }

@@ -81,17 +81,17 @@ namespace be.bratavan.mycarenet.esb.common.v2
         }
 
         [global::IKVM.Attributes.HideFromJava]
-        public static implicit operator java.io.Serializable(Identifier i)
+        public static implicit operator java.io.Serializable(Identifier value)
         {
-            return new java.io.Serializable(i);
+            return new java.io.Serializable(value);
         }
 
         // Serialization goes through IKVM's Java serialization of the two fields.
         [global::System.Security.SecurityCritical]
         [global::IKVM.Attributes.HideFromJava]
-        protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
+        protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
-            global::ikvm.@internal.Serialization.writeObject(this, i);
+            global::ikvm.@internal.Serialization.writeObject(this, info);
         }
 
         void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
@@ -101,9 +101,9 @@ namespace be.bratavan.mycarenet.esb.common.v2
 
         // Restores value and type from the Java-serialized form.
         [global::IKVM.Attributes.HideFromJava]
-        protected Identifier(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
+        protected Identifier(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
-            global::ikvm.@internal.Serialization.readObject(this, i);
+            global::ikvm.@internal.Serialization.readObject(this, info);
         }
     }
 }

@@ -76,33 +76,33 @@ namespace be.bratavan.mycarenet.esb.common.v2
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(SelfRefType i)
+		public static implicit operator global::java.io.Serializable(SelfRefType value)
 		{
 			// Lets the type be passed where a Java Serializable is expected without an explicit
 			// cast.
-			return global::ikvm.@internal.CastUtil.Cast<SelfRefType, global::java.io.Serializable>(i);
+			return global::ikvm.@internal.CastUtil.Cast<SelfRefType, global::java.io.Serializable>(value);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
 		[global::System.Security.SecurityCritical]
-		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
 			// .NET serialization is routed through the Java serialization mechanism, so both paths
 			// produce the same field state.
-			global::ikvm.@internal.Serialization.writeObject(this, i);
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		protected SelfRefType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
+		protected SelfRefType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
 			// Field state is restored from the Java-serialized data, not from named
 			// SerializationInfo entries.
-			global::ikvm.@internal.Serialization.readObject(this, i);
+			global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 
-		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p_1, global::System.Runtime.Serialization.StreamingContext p_2)
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			GetObjectData(p_1, p_2);
+			GetObjectData(info, context);
 		}
 
 }
@@ -216,27 +216,27 @@ namespace be.bratavan.mycarenet.esb.common.v2
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(SubjectType i)
+		public static implicit operator global::java.io.Serializable(SubjectType value)
 		{
-			return global::ikvm.@internal.CastUtil.Cast<SubjectType, global::java.io.Serializable>(i);
+			return global::ikvm.@internal.CastUtil.Cast<SubjectType, global::java.io.Serializable>(value);
 		}
 
 		[global::System.Security.SecurityCritical]
 		[global::IKVM.Attributes.HideFromJava]
-		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.writeObject(this, i);
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		protected SubjectType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
+		protected SubjectType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.readObject(this, i);
+			global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 
-		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p_1, global::System.Runtime.Serialization.StreamingContext p_2)
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			GetObjectData(p_1, p_2);
+			GetObjectData(info, context);
 		}
 
 }
@@ -304,27 +304,27 @@ namespace be.bratavan.mycarenet.esb.common.v2
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(ValueRefString i)
+		public static implicit operator global::java.io.Serializable(ValueRefString value)
 		{
-			return global::ikvm.@internal.CastUtil.Cast<ValueRefString, global::java.io.Serializable>(i);
+			return global::ikvm.@internal.CastUtil.Cast<ValueRefString, global::java.io.Serializable>(value);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
 		[global::System.Security.SecurityCritical]
-		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.writeObject(this, i);
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		protected ValueRefString(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
+		protected ValueRefString(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.readObject(this, i);
+			global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 
-		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p_1, global::System.Runtime.Serialization.StreamingContext p_2)
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			GetObjectData(p_1, p_2);
+			GetObjectData(info, context);
 		}
 
 }

@@ -49,11 +49,11 @@ namespace be.belvilio.draratro.dics.core.v3.refdata
 
         // Lets this key be passed where a java.io.Serializable is expected without an explicit
         // cast.
-        public static implicit operator java.io.Serializable(StandardUnitKeyFamhpType p)
+        public static implicit operator java.io.Serializable(StandardUnitKeyFamhpType value)
         {
-            java.io.Serializable w;
-            w = java.io.Serializable.Cast(p);
-            return w;
+            java.io.Serializable result;
+            result = java.io.Serializable.Cast(value);
+            return result;
         }
         
         // Hands .NET serialization to the IKVM Java serialization machinery, so fields are written
@@ -64,9 +64,9 @@ namespace be.belvilio.draratro.dics.core.v3.refdata
             ikvm.@internal.Serialization.writeObject(this, info);
         }
         
-        void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+        void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
         {
-            this.GetObjectData(p0, p1);
+            this.GetObjectData(info, context);
         }
         
         // Deserialization constructor paired with GetObjectData; removing it breaks reading back

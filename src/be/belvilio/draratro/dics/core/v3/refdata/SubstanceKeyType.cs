@@ -50,29 +50,29 @@ namespace be.belvilio.draratro.dics.core.v3.refdata
 
 		// Lets .NET code pass this record wherever a Java Serializable is expected.
 		[global::IKVM.Attributes.HideFromJavaAttribute]
-		public static implicit operator global::java.io.Serializable(SubstanceKeyType k) {
-			global::java.io.Serializable __dummy;
-			__dummy.__ref = k;
-			return __dummy;
+		public static implicit operator global::java.io.Serializable(SubstanceKeyType value) {
+			global::java.io.Serializable result;
+			result.__ref = value;
+			return result;
 		}
 
 		// .NET serialization is handed to the IKVM Java serialization path, so serialVersionUID
 		// governs compatibility of the stored form.
 		[global::System.Security.SecurityCritical]
 		[global::IKVM.Attributes.HideFromJavaAttribute]
-		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1) {
-			global::ikvm.@internal.Serialization.writeObject(this, p0);
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) {
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1) {
-			GetObjectData(p0, p1);
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) {
+			GetObjectData(info, context);
 		}
 
 		// Deserialization constructor; fields are restored by IKVM from the stream, not by the
 		// setters.
 		[global::IKVM.Attributes.HideFromJavaAttribute]
-		protected SubstanceKeyType(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1) {
-			global::ikvm.@internal.Serialization.readObject(this, p0);
+		protected SubstanceKeyType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) {
+			global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

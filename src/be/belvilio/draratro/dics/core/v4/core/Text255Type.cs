@@ -86,9 +86,9 @@ namespace be.belvilio.draratro.dics.core.v4.core
         // Lets the object be passed where a Java Serializable is expected, without an explicit
         // cast on the .NET side.
         [global::IKVM.Attributes.HideFromJava()]
-        public static implicit operator global::java.io.Serializable(Text255Type dummy)
+        public static implicit operator global::java.io.Serializable(Text255Type value)
         {
-            return global::java.io.Serializable.Cast(dummy);
+            return global::java.io.Serializable.Cast(value);
         }
 
         // Delegates .NET serialization to IKVM's Java serialization, so the field layout and
@@ -102,9 +102,9 @@ namespace be.belvilio.draratro.dics.core.v4.core
 	
         // Explicit interface implementation that routes to the virtual method, so subclasses can
         // override serialization.
-        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
-            GetObjectData(p0, p1);
+            GetObjectData(info, context);
         }
         
         // Deserialization constructor used by the .NET formatter; it restores fields through IKVM

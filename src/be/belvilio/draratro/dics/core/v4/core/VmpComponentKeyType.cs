@@ -45,9 +45,9 @@ namespace be.belvilio.draratro.dics.core.v4.core
 
         // Allows passing the key as a Java Serializable.
         [global::IKVM.Attributes.HideFromJava()]
-        public static implicit operator global::java.io.Serializable(VmpComponentKeyType dummy)
+        public static implicit operator global::java.io.Serializable(VmpComponentKeyType value)
         {
-            return global::java.io.Serializable.Cast(dummy);
+            return global::java.io.Serializable.Cast(value);
         }
 
         // Serialization goes through IKVM, so the Java field layout must stay stable.
@@ -58,9 +58,9 @@ namespace be.belvilio.draratro.dics.core.v4.core
             global::ikvm.@internal.Serialization.writeObject(this, info);
         }
 	
-        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
-            GetObjectData(p0, p1);
+            GetObjectData(info, context);
         }
         
         // Deserialization constructor; fields are restored by IKVM.

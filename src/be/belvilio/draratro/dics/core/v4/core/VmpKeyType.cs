@@ -43,9 +43,9 @@ namespace be.belvilio.draratro.dics.core.v4.core
 
         // Allows passing the key as a Java Serializable.
         [global::IKVM.Attributes.HideFromJava()]
-        public static implicit operator global::java.io.Serializable(VmpKeyType dummy)
+        public static implicit operator global::java.io.Serializable(VmpKeyType value)
         {
-            return global::java.io.Serializable.Cast(dummy);
+            return global::java.io.Serializable.Cast(value);
         }
 
         // Routes .NET serialization through IKVM's Java serialization.
@@ -56,9 +56,9 @@ namespace be.belvilio.draratro.dics.core.v4.core
             global::ikvm.@internal.Serialization.writeObject(this, info);
         }
 	
-        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
-            GetObjectData(p0, p1);
+            GetObjectData(info, context);
         }
         
         // Deserialization constructor; IKVM fills the fields.

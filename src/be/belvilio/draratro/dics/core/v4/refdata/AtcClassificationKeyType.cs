@@ -42,9 +42,9 @@ namespace be.belvilio.draratro.dics.core.v4.refdata
 
         // Allows passing the key as a Java Serializable.
         [global::IKVM.Attributes.HideFromJava()]
-        public static implicit operator global::java.io.Serializable(AtcClassificationKeyType dummy)
+        public static implicit operator global::java.io.Serializable(AtcClassificationKeyType value)
         {
-            return global::java.io.Serializable.Cast(dummy);
+            return global::java.io.Serializable.Cast(value);
         }
 
         // Serialization is handled through IKVM's Java serialization.
@@ -55,9 +55,9 @@ namespace be.belvilio.draratro.dics.core.v4.refdata
             global::ikvm.@internal.Serialization.writeObject(this, info);
         }
 	
-        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
-            GetObjectData(p0, p1);
+            GetObjectData(info, context);
         }
         
         // Deserialization constructor; fields are restored by IKVM.

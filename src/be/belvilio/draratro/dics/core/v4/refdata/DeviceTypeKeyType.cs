@@ -41,9 +41,9 @@ namespace be.belvilio.draratro.dics.core.v4.refdata
 
         // Allows passing the key as a Java Serializable.
         [global::IKVM.Attributes.HideFromJava()]
-        public static implicit operator global::java.io.Serializable(DeviceTypeKeyType dummy)
+        public static implicit operator global::java.io.Serializable(DeviceTypeKeyType value)
         {
-            return global::java.io.Serializable.Cast(dummy);
+            return global::java.io.Serializable.Cast(value);
         }
 
         // Serialization goes through IKVM's Java mechanism.
@@ -54,9 +54,9 @@ namespace be.belvilio.draratro.dics.core.v4.refdata
             global::ikvm.@internal.Serialization.writeObject(this, info);
         }
 	
-        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
-            GetObjectData(p0, p1);
+            GetObjectData(info, context);
         }
         
         // Deserialization constructor; IKVM fills the fields.

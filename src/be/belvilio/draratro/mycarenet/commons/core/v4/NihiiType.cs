@@ -14,7 +14,7 @@ namespace be.belvilio.draratro.mycarenet.commons.core.v4
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		protected NihiiType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v) : base(i, v)
+		protected NihiiType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context)
 		{
 		}
 	}

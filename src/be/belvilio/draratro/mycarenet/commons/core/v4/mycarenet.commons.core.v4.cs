@@ -43,15 +43,15 @@ namespace be.belvilio.draratro.mycarenet.commons.core.v4
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.mycarenet.commons.core.v4.AbstractIdType i)
+		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.mycarenet.commons.core.v4.AbstractIdType value)
 		{
-			return global::java.io.Serializable.Cast(i);
+			return global::java.io.Serializable.Cast(value);
 		}
 
 		// Chains to the base deserialization constructor so the fields of SelfRefType are restored
 		// before this class's own.
 		[global::IKVM.Attributes.HideFromJava]
-		protected AbstractIdType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v) : base(i, v)
+		protected AbstractIdType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context)
 		{
 		}
 	}
@@ -85,13 +85,13 @@ namespace be.belvilio.draratro.mycarenet.commons.core.v4
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.mycarenet.commons.core.v4.ActorType i)
+		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.mycarenet.commons.core.v4.ActorType value)
 		{
-			return global::java.io.Serializable.Cast(i);
+			return global::java.io.Serializable.Cast(value);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		protected ActorType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v) : base(i, v)
+		protected ActorType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context)
 		{
 		}
 	}
@@ -143,31 +143,31 @@ namespace be.belvilio.draratro.mycarenet.commons.core.v4
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.mycarenet.commons.core.v4.AttributeType i)
+		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.mycarenet.commons.core.v4.AttributeType value)
 		{
-			return global::java.io.Serializable.Cast(i);
+			return global::java.io.Serializable.Cast(value);
 		}
 
 		// Delegates .NET serialization to the IKVM Java serialization bridge, so the state written
 		// is the Java view of the fields, keyed by serialVersionUID.
 		[global::IKVM.Attributes.HideFromJava]
 		[global::System.Security.SecurityCritical]
-		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.writeObject(this, i);
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			GetObjectData(p0, p1);
+			GetObjectData(info, context);
 		}
 
 		// Counterpart of GetObjectData: fields are restored through the Java readObject path, not
 		// by .NET member binding.
 		[global::IKVM.Attributes.HideFromJava]
-		protected AttributeType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
+		protected AttributeType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.readObject(this, i);
+			global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 
@@ -335,27 +335,27 @@ namespace be.belvilio.draratro.mycarenet.commons.core.v4
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.mycarenet.commons.core.v4.BlobType i)
+		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.mycarenet.commons.core.v4.BlobType value)
 		{
-			return global::java.io.Serializable.Cast(i);
+			return global::java.io.Serializable.Cast(value);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
 		[global::System.Security.SecurityCritical]
-		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.writeObject(this, i);
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			GetObjectData(p0, p1);
+			GetObjectData(info, context);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		protected BlobType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
+		protected BlobType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.readObject(this, i);
+			global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 
@@ -415,27 +415,27 @@ namespace be.belvilio.draratro.mycarenet.commons.core.v4
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.mycarenet.commons.core.v4.CareProviderType i)
+		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.mycarenet.commons.core.v4.CareProviderType value)
 		{
-			return global::java.io.Serializable.Cast(i);
+			return global::java.io.Serializable.Cast(value);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
 		[global::System.Security.SecurityCritical]
-		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.writeObject(this, i);
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			GetObjectData(p0, p1);
+			GetObjectData(info, context);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		protected CareProviderType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
+		protected CareProviderType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.readObject(this, i);
+			global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 
@@ -495,27 +495,27 @@ namespace be.belvilio.draratro.mycarenet.commons.core.v4
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.mycarenet.commons.core.v4.CareReceiverIdType i)
+		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.mycarenet.commons.core.v4.CareReceiverIdType value)
 		{
-			return global::java.io.Serializable.Cast(i);
+			return global::java.io.Serializable.Cast(value);
 		}
 
 		[global::System.Security.SecurityCritical]
 		[global::IKVM.Attributes.HideFromJava]
-		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.writeObject(this, i);
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			GetObjectData(p0, p1);
+			GetObjectData(info, context);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		protected CareReceiverIdType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
+		protected CareReceiverIdType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.readObject(this, i);
+			global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 
@@ -620,27 +620,27 @@ namespace be.belvilio.draratro.mycarenet.commons.core.v4
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.mycarenet.commons.core.v4.CommonInputType i)
+		public static implicit operator global::java.io.Serializable(global::be.belvilio.draratro.mycarenet.commons.core.v4.CommonInputType value)
 		{
-			return global::java.io.Serializable.Cast(i);
+			return global::java.io.Serializable.Cast(value);
 		}
 
 		[global::System.Security.SecurityCritical]
 		[global::IKVM.Attributes.HideFromJava]
-		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.writeObject(this, i);
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			GetObjectData(p0, p1);
+			GetObjectData(info, context);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		protected CommonInputType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
+		protected CommonInputType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.readObject(this, i);
+			global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

@@ -41,31 +41,31 @@ namespace be.belvilio.draratro.rn.cbsspersonservice.core.v1
 		// Lets this type be passed where the IKVM form of java.io.Serializable is expected, by
 		// wrapping the reference in the interface struct.
 		[HideFromJava]
-		public static implicit operator global::java.io.Serializable(RegisterPersonDeclarationType q)
+		public static implicit operator global::java.io.Serializable(RegisterPersonDeclarationType value)
 		{
 			global::java.io.Serializable result;
-			result.__ref = q;
+			result.__ref = value;
 			return result;
 		}
 
 		// Routes .NET serialization through IKVM's Java serialization.
 		[HideFromJava]
 		[global::System.Security.SecurityCritical]
-		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			ikvm.@internal.Serialization.writeObject(this, p0);
+			ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			this.GetObjectData(p0, p1);
+			this.GetObjectData(info, context);
 		}
 
 		// Deserialization constructor that pairs with GetObjectData.
 		[HideFromJava]
-		protected RegisterPersonDeclarationType(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+		protected RegisterPersonDeclarationType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			ikvm.@internal.Serialization.readObject(this, p0);
+			ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

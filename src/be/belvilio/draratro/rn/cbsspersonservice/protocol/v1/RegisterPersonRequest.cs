@@ -59,19 +59,19 @@ namespace be.belvilio.draratro.rn.cbsspersonservice.protocol.v1
 		
 		// casting methods
 		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(RegisterPersonRequest q)
+		public static implicit operator global::java.io.Serializable(RegisterPersonRequest value)
 		{
 			// The struct wraps this object so it can be passed where the Java Serializable
 			// interface is expected.
-			global::java.io.Serializable r;
-			r.__ref = q;
-			return r;
+			global::java.io.Serializable result;
+			result.__ref = value;
+			return result;
 		}
 
 		// Called by .NET deserialization; the base class restores the inherited and declared
 		// fields.
 		[global::IKVM.Attributes.HideFromJava]
-		protected RegisterPersonRequest(SerializationInfo q, StreamingContext r) : base(q, r)
+		protected RegisterPersonRequest(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}
 	}

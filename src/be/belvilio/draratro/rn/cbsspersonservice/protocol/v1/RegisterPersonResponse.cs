@@ -57,18 +57,18 @@ namespace be.belvilio.draratro.rn.cbsspersonservice.protocol.v1
 		
 		// casting methods
 		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(RegisterPersonResponse q)
+		public static implicit operator global::java.io.Serializable(RegisterPersonResponse value)
 		{
 			// Lets this response be passed where the Java Serializable interface type is needed.
-			global::java.io.Serializable r;
-			r.__ref = q;
-			return r;
+			global::java.io.Serializable result;
+			result.__ref = value;
+			return result;
 		}
 
 		// Deserialization constructor; state comes back through the base class, which is why
 		// nothing happens here.
 		[global::IKVM.Attributes.HideFromJava]
-		protected RegisterPersonResponse(SerializationInfo q, StreamingContext r) : base(q, r)
+		protected RegisterPersonResponse(SerializationInfo info, StreamingContext context) : base(info, context)
 		{
 		}
 	}

@@ -66,36 +66,36 @@ namespace be.belvilio.draratro.rn.commons.business.v1
 		
 		// casting methods
 		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(BaseRequestType q)
+		public static implicit operator global::java.io.Serializable(BaseRequestType value)
 		{
 			// Wraps this instance for code that takes the Java Serializable interface.
-			global::java.io.Serializable r;
-			r.__ref = q;
-			return r;
+			global::java.io.Serializable result;
+			result.__ref = value;
+			return result;
 		}
 
 		// Writes the Java-serializable field state into the .NET SerializationInfo, so both
 		// serialization worlds see the same data.
 		[SecurityCritical]
 		[global::IKVM.Attributes.HideFromJava]
-		protected virtual void GetObjectData(SerializationInfo q, StreamingContext r)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.writeObject(this, q);
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
 		// explicit interface methods
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
 			// Routes the interface call to the virtual method so subclasses can extend it.
-			GetObjectData(p0, p1);
+			GetObjectData(info, context);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		protected BaseRequestType(SerializationInfo q, StreamingContext r)
+		protected BaseRequestType(SerializationInfo info, StreamingContext context)
 		{
 			// Reads back what GetObjectData wrote; the two must stay paired for round-trips to
 			// work.
-			global::ikvm.@internal.Serialization.readObject(this, q);
+			global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

@@ -65,35 +65,35 @@ namespace be.belvilio.draratro.rn.commons.business.v1
 		
 		// casting methods
 		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(BaseResponseType q)
+		public static implicit operator global::java.io.Serializable(BaseResponseType value)
 		{
 			// Wraps this instance for Java-style Serializable parameters.
-			global::java.io.Serializable r;
-			r.__ref = q;
-			return r;
+			global::java.io.Serializable result;
+			result.__ref = value;
+			return result;
 		}
 
 		// Field state is written by the runtime's Java serialization bridge into the .NET
 		// container.
 		[SecurityCritical]
 		[global::IKVM.Attributes.HideFromJava]
-		protected virtual void GetObjectData(SerializationInfo q, StreamingContext r)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.writeObject(this, q);
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
 		// explicit interface methods
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
 			// Explicit interface forwarding so overrides of the virtual method are honored.
-			GetObjectData(p0, p1);
+			GetObjectData(info, context);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		protected BaseResponseType(SerializationInfo q, StreamingContext r)
+		protected BaseResponseType(SerializationInfo info, StreamingContext context)
 		{
 			// Must mirror GetObjectData, since it reads the same stored state.
-			global::ikvm.@internal.Serialization.readObject(this, q);
+			global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

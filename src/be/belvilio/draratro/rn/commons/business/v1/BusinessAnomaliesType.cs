@@ -57,33 +57,33 @@ namespace be.belvilio.draratro.rn.commons.business.v1
 
 		// casting methods
 		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(BusinessAnomaliesType q)
+		public static implicit operator global::java.io.Serializable(BusinessAnomaliesType value)
 		{
-			global::java.io.Serializable r;
-			r.__ref = q;
-			return r;
+			global::java.io.Serializable result;
+			result.__ref = value;
+			return result;
 		}
 
 		// Writes field state through the runtime's serialization bridge.
 		[SecurityCritical]
 		[global::IKVM.Attributes.HideFromJava]
-		protected virtual void GetObjectData(SerializationInfo q, StreamingContext r)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.writeObject(this, q);
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
 		// explicit interface methods
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
 			// Forwards to the virtual method so subclasses can extend it.
-			GetObjectData(p0, p1);
+			GetObjectData(info, context);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		protected BusinessAnomaliesType(SerializationInfo q, StreamingContext r)
+		protected BusinessAnomaliesType(SerializationInfo info, StreamingContext context)
 		{
 			// Restores the state GetObjectData wrote.
-			global::ikvm.@internal.Serialization.readObject(this, q);
+			global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

@@ -80,34 +80,34 @@ namespace be.belvilio.draratro.rn.commons.business.v1
 
 		// casting methods
 		[global::IKVM.Attributes.HideFromJava]
-		public static implicit operator global::java.io.Serializable(CBSSFaultType q)
+		public static implicit operator global::java.io.Serializable(CBSSFaultType value)
 		{
 			// Wraps this instance for the Java Serializable interface.
-			global::java.io.Serializable r;
-			r.__ref = q;
-			return r;
+			global::java.io.Serializable result;
+			result.__ref = value;
+			return result;
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
 		[SecurityCritical]
-		protected virtual void GetObjectData(SerializationInfo q, StreamingContext r)
+		protected virtual void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
 			// Writes field state through the runtime's serialization bridge.
-			global::ikvm.@internal.Serialization.writeObject(this, q);
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
 		// explicit interface methods
-		void ISerializable.GetObjectData(SerializationInfo p0, StreamingContext p1)
+		void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
 		{
 			// Forwards so subclass overrides take effect.
-			GetObjectData(p0, p1);
+			GetObjectData(info, context);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
-		protected CBSSFaultType(SerializationInfo q, StreamingContext r)
+		protected CBSSFaultType(SerializationInfo info, StreamingContext context)
 		{
 			// Must read exactly what GetObjectData wrote.
-			global::ikvm.@internal.Serialization.readObject(this, q);
+			global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

@@ -57,9 +57,9 @@ namespace be.belvilio.draratro.rn.commons.business.v1
         }
 
         [global::IKVM.Attributes.HideFromJava]
-        public static implicit operator global::java.io.Serializable(InformationCBSSBatchType o)
+        public static implicit operator global::java.io.Serializable(InformationCBSSBatchType value)
         {
-            return global::java.io.Serializable.Cast(o);
+            return global::java.io.Serializable.Cast(value);
         }
 
         [global::System.Security.SecurityCritical]
@@ -73,9 +73,9 @@ namespace be.belvilio.draratro.rn.commons.business.v1
         
         // Explicit interface implementation that forwards to the protected virtual method, so
         // subclasses can override the serialisation.
-        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
-            GetObjectData(p0, p1);
+            GetObjectData(info, context);
         }
         
         // Deserialisation constructor used by .NET formatters. It restores the fields through

@@ -67,9 +67,9 @@ namespace be.belvilio.draratro.rn.commons.business.v1
         }
 
         [global::IKVM.Attributes.HideFromJava]
-        public static implicit operator global::java.io.Serializable(InformationCustomerType o)
+        public static implicit operator global::java.io.Serializable(InformationCustomerType value)
         {
-            return global::java.io.Serializable.Cast(o);
+            return global::java.io.Serializable.Cast(value);
         }
 
         [global::System.Security.SecurityCritical]
@@ -80,9 +80,9 @@ namespace be.belvilio.draratro.rn.commons.business.v1
             global::ikvm.@internal.Serialization.writeObject(this, info);
         }
         
-        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
-            GetObjectData(p0, p1);
+            GetObjectData(info, context);
         }
         
         [global::IKVM.Attributes.HideFromJava]

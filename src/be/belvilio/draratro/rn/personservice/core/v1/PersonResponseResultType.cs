@@ -35,22 +35,22 @@ namespace be.belvilio.draratro.rn.personservice.core.v1
         // Writes the fields through IKVM's Java serialization, keeping the Java and .NET
         // serialized forms in agreement.
         [global::IKVM.Attributes.HideFromJava, global::System.Security.SecurityCritical]
-		protected virtual  void  GetObjectData(global::System.Runtime.Serialization.SerializationInfo q, global::System.Runtime.Serialization.StreamingContext r)
+		protected virtual  void  GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.writeObject(this, q);
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
-            GetObjectData(p0, p1);
+            GetObjectData(info, context);
         }
 
         // Deserialization constructor; the empty body relies entirely on IKVM to restore the
         // person reference.
         [global::IKVM.Attributes.HideFromJava]
-		protected PersonResponseResultType(global::System.Runtime.Serialization.SerializationInfo q, global::System.Runtime.Serialization.StreamingContext r)
+		protected PersonResponseResultType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-            global::ikvm.@internal.Serialization.readObject(this, q);
+            global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

@@ -37,22 +37,22 @@ namespace be.belvilio.draratro.rn.personservice.core.v1
         // Serialization goes through IKVM's Java field writer, so only the declared fields are
         // written.
         [global::IKVM.Attributes.HideFromJava, global::System.Security.SecurityCritical]
-		protected virtual  void  GetObjectData(global::System.Runtime.Serialization.SerializationInfo q, global::System.Runtime.Serialization.StreamingContext r)
+		protected virtual  void  GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.writeObject(this, q);
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
-            GetObjectData(p0, p1);
+            GetObjectData(info, context);
         }
 
         // Called only by the .NET deserializer; fields are restored by IKVM rather than by this
         // constructor's body.
         [global::IKVM.Attributes.HideFromJava]
-		protected PersonResponseResultsType(global::System.Runtime.Serialization.SerializationInfo q, global::System.Runtime.Serialization.StreamingContext r)
+		protected PersonResponseResultsType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-            global::ikvm.@internal.Serialization.readObject(this, q);
+            global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

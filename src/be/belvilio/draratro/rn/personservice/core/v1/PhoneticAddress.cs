@@ -48,21 +48,21 @@ namespace be.belvilio.draratro.rn.personservice.core.v1
         // Serialization is delegated to IKVM; both fields are written, including a country code of
         // 0.
         [global::IKVM.Attributes.HideFromJava, global::System.Security.SecurityCritical]
-		protected virtual  void  GetObjectData(global::System.Runtime.Serialization.SerializationInfo q, global::System.Runtime.Serialization.StreamingContext r)
+		protected virtual  void  GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.writeObject(this, q);
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
-            GetObjectData(p0, p1);
+            GetObjectData(info, context);
         }
 
         // Restores the fields through IKVM rather than the body of this constructor.
         [global::IKVM.Attributes.HideFromJava]
-		protected PhoneticAddress(global::System.Runtime.Serialization.SerializationInfo q, global::System.Runtime.Serialization.StreamingContext r)
+		protected PhoneticAddress(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-            global::ikvm.@internal.Serialization.readObject(this, q);
+            global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

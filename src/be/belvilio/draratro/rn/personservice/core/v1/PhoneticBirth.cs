@@ -47,21 +47,21 @@ namespace be.belvilio.draratro.rn.personservice.core.v1
         // Serialization goes through IKVM, so the nullable variation is written as a Java object
         // reference.
         [global::IKVM.Attributes.HideFromJava, global::System.Security.SecurityCritical]
-		protected virtual  void  GetObjectData(global::System.Runtime.Serialization.SerializationInfo q, global::System.Runtime.Serialization.StreamingContext r)
+		protected virtual  void  GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.writeObject(this, q);
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
-            GetObjectData(p0, p1);
+            GetObjectData(info, context);
         }
 
         // Restores both fields through IKVM serialization rather than this constructor's body.
         [global::IKVM.Attributes.HideFromJava]
-		protected PhoneticBirth(global::System.Runtime.Serialization.SerializationInfo q, global::System.Runtime.Serialization.StreamingContext r)
+		protected PhoneticBirth(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-            global::ikvm.@internal.Serialization.readObject(this, q);
+            global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

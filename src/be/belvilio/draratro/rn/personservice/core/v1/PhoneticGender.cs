@@ -33,21 +33,21 @@ namespace be.belvilio.draratro.rn.personservice.core.v1
         
         // Writes the single field through IKVM's Java serialization.
         [global::IKVM.Attributes.HideFromJava, global::System.Security.SecurityCritical]
-		protected virtual  void  GetObjectData(global::System.Runtime.Serialization.SerializationInfo q, global::System.Runtime.Serialization.StreamingContext r)
+		protected virtual  void  GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-			global::ikvm.@internal.Serialization.writeObject(this, q);
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
-            GetObjectData(p0, p1);
+            GetObjectData(info, context);
         }
 
         // Deserialization constructor; genderCode is restored by IKVM, not by this body.
         [global::IKVM.Attributes.HideFromJava]
-		protected PhoneticGender(global::System.Runtime.Serialization.SerializationInfo q, global::System.Runtime.Serialization.StreamingContext r)
+		protected PhoneticGender(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
 		{
-            global::ikvm.@internal.Serialization.readObject(this, q);
+            global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

@@ -69,8 +69,8 @@ namespace be.bratavan.mycarenet.esb.common.v2.chap4 {
         }
         
         [global::IKVM.Attributes.HideFromJava()]
-        public static implicit operator global::java.io.Serializable(CommonOutputType i) {
-            return global::java.io.Serializable.Cast(i);
+        public static implicit operator global::java.io.Serializable(CommonOutputType value) {
+            return global::java.io.Serializable.Cast(value);
         }
         #pragma warning disable 109
         // Hands .NET serialization to IKVM so the Java field layout is used.
@@ -81,8 +81,8 @@ namespace be.bratavan.mycarenet.esb.common.v2.chap4 {
         }
         #pragma warning restore
         
-        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1) {
-            this.GetObjectData(p0, p1);
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) {
+            this.GetObjectData(info, context);
         }
         
         #pragma warning disable 109

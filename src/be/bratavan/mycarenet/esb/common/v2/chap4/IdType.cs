@@ -69,8 +69,8 @@ namespace be.bratavan.mycarenet.esb.common.v2.chap4 {
         }
         
         [global::IKVM.Attributes.HideFromJava()]
-        public static implicit operator global::java.io.Serializable(IdType i) {
-            return global::java.io.Serializable.Cast(i);
+        public static implicit operator global::java.io.Serializable(IdType value) {
+            return global::java.io.Serializable.Cast(value);
         }
         #pragma warning disable 109
         // Serialization of the base AbstractIdType part and these fields is left to the base

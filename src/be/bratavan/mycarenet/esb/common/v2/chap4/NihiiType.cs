@@ -51,8 +51,8 @@ namespace be.bratavan.mycarenet.esb.common.v2.chap4 {
         }
         
         [global::IKVM.Attributes.HideFromJava()]
-        public static implicit operator global::java.io.Serializable(NihiiType i) {
-            return global::java.io.Serializable.Cast(i);
+        public static implicit operator global::java.io.Serializable(NihiiType value) {
+            return global::java.io.Serializable.Cast(value);
         }
         #pragma warning disable 109
         // Relies on the SelfRefType base constructor to restore state; this class adds no

@@ -34,8 +34,8 @@ namespace be.bratavan.mycarenet.esb.common.v2.chap4 {
         }
         
         [global::IKVM.Attributes.HideFromJava()]
-        public static implicit operator global::java.io.Serializable(PackageType i) {
-            return global::java.io.Serializable.Cast(i);
+        public static implicit operator global::java.io.Serializable(PackageType value) {
+            return global::java.io.Serializable.Cast(value);
         }
         #pragma warning disable 109
         // Base AbstractIdType constructor restores all state; this class adds no GetObjectData.

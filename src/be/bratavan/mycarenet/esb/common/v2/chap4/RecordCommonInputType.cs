@@ -63,9 +63,9 @@ namespace be.bratavan.mycarenet.esb.common.v2.chap4
         }
         
         [global::IKVM.Attributes.HideFromJavaAttribute()]
-        public static implicit operator global::java.io.Serializable(RecordCommonInputType i)
+        public static implicit operator global::java.io.Serializable(RecordCommonInputType value)
         {
-            return global::ikvm.@internal.CastUtil.Cast<global::java.io.Serializable>(i);
+            return global::ikvm.@internal.CastUtil.Cast<global::java.io.Serializable>(value);
         }
         
         // .NET serialization is routed through the Java serialization machinery so both runtimes

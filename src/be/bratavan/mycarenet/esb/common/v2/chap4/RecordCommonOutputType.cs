@@ -84,9 +84,9 @@ namespace be.bratavan.mycarenet.esb.common.v2.chap4
         }
         
         [global::IKVM.Attributes.HideFromJavaAttribute()]
-        public static implicit operator global::java.io.Serializable(RecordCommonOutputType i)
+        public static implicit operator global::java.io.Serializable(RecordCommonOutputType value)
         {
-            return global::ikvm.@internal.CastUtil.Cast<global::java.io.Serializable>(i);
+            return global::ikvm.@internal.CastUtil.Cast<global::java.io.Serializable>(value);
         }
         
         // Both serialization directions delegate to the Java serializer, so field names and types

@@ -62,9 +62,9 @@ namespace be.bratavan.mycarenet.esb.common.v2.chap4
         }
         
         [global::IKVM.Attributes.HideFromJavaAttribute()]
-        public static implicit operator global::java.io.Serializable(RequestType i)
+        public static implicit operator global::java.io.Serializable(RequestType value)
         {
-            return global::ikvm.@internal.CastUtil.Cast<global::java.io.Serializable>(i);
+            return global::ikvm.@internal.CastUtil.Cast<global::java.io.Serializable>(value);
         }
         
         [global::System.Security.SecurityCritical]

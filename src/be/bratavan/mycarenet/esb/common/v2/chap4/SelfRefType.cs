@@ -118,9 +118,9 @@ namespace be.bratavan.mycarenet.esb.common.v2.chap4
         }
         
         [global::IKVM.Attributes.HideFromJavaAttribute()]
-        public static implicit operator global::java.io.Serializable(SelfRefType i)
+        public static implicit operator global::java.io.Serializable(SelfRefType value)
         {
-            return global::ikvm.@internal.CastUtil.Cast<global::java.io.Serializable>(i);
+            return global::ikvm.@internal.CastUtil.Cast<global::java.io.Serializable>(value);
         }
         
         // Delegates to the Java serializer, so the fields, not properties, define the stored form.

@@ -88,9 +88,9 @@ namespace be.bratavan.mycarenet.esb.common.v2.chap4
         }
         
         [global::IKVM.Attributes.HideFromJavaAttribute()]
-        public static implicit operator global::java.io.Serializable(ValueRefString i)
+        public static implicit operator global::java.io.Serializable(ValueRefString value)
         {
-            return global::ikvm.@internal.CastUtil.Cast<global::java.io.Serializable>(i);
+            return global::ikvm.@internal.CastUtil.Cast<global::java.io.Serializable>(value);
         }
         
         // Writes via the Java serializer so .NET and Java share one format.

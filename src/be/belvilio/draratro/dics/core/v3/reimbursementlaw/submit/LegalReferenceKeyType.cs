@@ -51,28 +51,28 @@ namespace be.belvilio.draratro.dics.core.v3.reimbursementlaw.submit
 
 		// Lets .NET code pass this record wherever a Java Serializable is expected.
 		[global::IKVM.Attributes.HideFromJavaAttribute]
-		public static implicit operator global::java.io.Serializable(LegalReferenceKeyType k) {
-			global::java.io.Serializable __dummy;
-			__dummy.__ref = k;
-			return __dummy;
+		public static implicit operator global::java.io.Serializable(LegalReferenceKeyType value) {
+			global::java.io.Serializable result;
+			result.__ref = value;
+			return result;
 		}
 
 		// .NET serialization is routed through IKVM's Java serialization, so serialVersionUID and
 		// the field must stay unchanged for stored data.
 		[global::System.Security.SecurityCritical]
 		[global::IKVM.Attributes.HideFromJavaAttribute]
-		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1) {
-			global::ikvm.@internal.Serialization.writeObject(this, p0);
+		protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) {
+			global::ikvm.@internal.Serialization.writeObject(this, info);
 		}
 
-		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1) {
-			GetObjectData(p0, p1);
+		void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) {
+			GetObjectData(info, context);
 		}
 
 		// Deserialization constructor; IKVM restores the key directly into the field.
 		[global::IKVM.Attributes.HideFromJavaAttribute]
-		protected LegalReferenceKeyType(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1) {
-			global::ikvm.@internal.Serialization.readObject(this, p0);
+		protected LegalReferenceKeyType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) {
+			global::ikvm.@internal.Serialization.readObject(this, info);
 		}
 	}
 }

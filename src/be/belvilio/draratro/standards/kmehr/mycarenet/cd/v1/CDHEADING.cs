@@ -124,9 +124,9 @@ namespace be.belvilio.draratro.standards.kmehr.mycarenet.cd.v1
 		}
 
 		[HideFromJava]
-		public static implicit operator Serializable(CDHEADING heading)
+		public static implicit operator Serializable(CDHEADING value)
 		{
-			return Serializable.Cast(heading);
+			return Serializable.Cast(value);
 		}
 
 		[SecurityCritical]

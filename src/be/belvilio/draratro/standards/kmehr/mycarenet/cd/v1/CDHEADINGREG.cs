@@ -127,9 +127,9 @@ namespace be.belvilio.draratro.standards.kmehr.mycarenet.cd.v1
 		}
 
 		[HideFromJava]
-		public static implicit operator Serializable(CDHEADINGREG heading)
+		public static implicit operator Serializable(CDHEADINGREG value)
 		{
-			return Serializable.Cast(heading);
+			return Serializable.Cast(value);
 		}
 
 		[SecurityCritical]

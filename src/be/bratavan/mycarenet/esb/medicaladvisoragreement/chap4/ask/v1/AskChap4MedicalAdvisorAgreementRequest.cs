@@ -147,9 +147,9 @@ namespace be.bratavan.mycarenet.esb.medicaladvisoragreement.chap4.ask.v1
         }
         
         [global::IKVM.Attributes.HideFromJavaAttribute()]
-        public static implicit operator global::java.io.Serializable(AskChap4MedicalAdvisorAgreementRequest i)
+        public static implicit operator global::java.io.Serializable(AskChap4MedicalAdvisorAgreementRequest value)
         {
-            return global::ikvm.@internal.CastUtil.Cast<global::java.io.Serializable>(i);
+            return global::ikvm.@internal.CastUtil.Cast<global::java.io.Serializable>(value);
         }
         
         // Serialization goes through the Java serializer; the field set is the format.

@@ -142,9 +142,9 @@ namespace be.bratavan.mycarenet.esb.medicaladvisoragreement.chap4.ask.v1
         }
         
         [global::IKVM.Attributes.HideFromJavaAttribute()]
-        public static implicit operator global::java.io.Serializable(AskChap4MedicalAdvisorAgreementResponse i)
+        public static implicit operator global::java.io.Serializable(AskChap4MedicalAdvisorAgreementResponse value)
         {
-            return global::ikvm.@internal.CastUtil.Cast<global::java.io.Serializable>(i);
+            return global::ikvm.@internal.CastUtil.Cast<global::java.io.Serializable>(value);
         }
         
         // Delegates .NET serialization to the Java serializer.

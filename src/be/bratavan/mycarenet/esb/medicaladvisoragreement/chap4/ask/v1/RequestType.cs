@@ -64,9 +64,9 @@ namespace be.bratavan.mycarenet.esb.medicaladvisoragreement.chap4.ask.v1
         }
         
         [global::IKVM.Attributes.HideFromJavaAttribute()]
-        public static implicit operator global::java.io.Serializable(RequestType i)
+        public static implicit operator global::java.io.Serializable(RequestType value)
         {
-            return global::ikvm.@internal.CastUtil.Cast<global::java.io.Serializable>(i);
+            return global::ikvm.@internal.CastUtil.Cast<global::java.io.Serializable>(value);
         }
         
         // Serialized through the Java serializer, array included.

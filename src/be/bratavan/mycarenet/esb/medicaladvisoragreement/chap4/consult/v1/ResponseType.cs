@@ -34,21 +34,21 @@ namespace be.bratavan.mycarenet.esb.medicaladvisoragreement.chap4.consult.v1
         // Binary serialization through IKVM; keep serialVersionUID at 1.
         [System.Security.SecurityCritical]
         [IKVM.Attributes.HideFromJava]
-        protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
+        protected virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
-            global::ikvm.@internal.Serialization.writeObject(this, i);
+            global::ikvm.@internal.Serialization.writeObject(this, info);
         }
 
-        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo p0, global::System.Runtime.Serialization.StreamingContext p1)
+        void global::System.Runtime.Serialization.ISerializable.GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
-            GetObjectData(p0, p1);
+            GetObjectData(info, context);
         }
 
         // Deserialization constructor matching GetObjectData.
         [IKVM.Attributes.HideFromJava]
-        protected ResponseType(global::System.Runtime.Serialization.SerializationInfo i, global::System.Runtime.Serialization.StreamingContext v)
+        protected ResponseType(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
         {
-            global::ikvm.@internal.Serialization.readObject(this, i);
+            global::ikvm.@internal.Serialization.readObject(this, info);
         }
     }
 }
