@@ -67,7 +67,7 @@ namespace be.bratavan.types.v1
 			107,
 			104
 		})]
-		private ContentEncryptionType(string str, int i, string v) : base(str, i)
+		private ContentEncryptionType(string name, int ordinal, string v) : base(name, ordinal)
 		{
 			// Keeps the XML value alongside the base name and ordinal; fromValue relies on it
 			// being filled.

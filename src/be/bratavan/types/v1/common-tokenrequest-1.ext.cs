@@ -415,8 +415,8 @@ namespace be.bratavan.types.v1
 			159, 132, 66, 107, 104
 		})]
 		[global::IKVM.Attributes.Signature("(Ljava/lang/String;)V")]
-		private ContentEncodingType(string str, int i, string v)
-			: base(str, i)
+		private ContentEncodingType(string name, int ordinal, string v)
+			: base(name, ordinal)
 		{
 			this.stringValue = v;
 		}

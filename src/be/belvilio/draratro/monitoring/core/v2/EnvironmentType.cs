@@ -47,8 +47,8 @@ namespace be.belvilio.draratro.monitoring.core.v2
 
 		[LineNumberTable(35)]
 		[Signature("()V")]
-		private EnvironmentType(string str, int i)
-			: base(str, i)
+		private EnvironmentType(string name, int ordinal)
+			: base(name, ordinal)
 		{
 			GC.KeepAlive(this);
 		}

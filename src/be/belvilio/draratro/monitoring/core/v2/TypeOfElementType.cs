@@ -127,7 +127,7 @@ namespace be.belvilio.draratro.monitoring.core.v2
 
 		[Signature("()V")]
 		[LineNumberTable(36)]
-		private TypeOfElementType(string str, int i) : base(str, i)
+		private TypeOfElementType(string name, int ordinal) : base(name, ordinal)
 		{
 			GC.KeepAlive(this);
 		}

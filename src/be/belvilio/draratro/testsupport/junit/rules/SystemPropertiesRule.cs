@@ -105,7 +105,7 @@ namespace be.belvilio.draratro.testsupport.junit.rules
         [Implements(new string[] { "be.belvilio.draratro.testsupport.junit.rules.SystemPropertiesRule$BuildStep" })]
         public interface PropertiesStep : SystemPropertiesRule.BuildStep
         {
-            SystemPropertiesRule.PropertiesStep withProperty(string str1, string str2);
+            SystemPropertiesRule.PropertiesStep withProperty(string key, string value);
         }
     }
 }

@@ -58,7 +58,7 @@ namespace be.belvilio.draratro.technicalconnector.tests.beid.domain.testcard
 
 		[LineNumberTable(43)]
 		[Signature("()V")]
-		private SpecType(string str, int i) : base(str, i)
+		private SpecType(string name, int ordinal) : base(name, ordinal)
 		{
 			// This keeps the instance reachable until construction is done; it has no effect on
 			// the enum's behaviour.
