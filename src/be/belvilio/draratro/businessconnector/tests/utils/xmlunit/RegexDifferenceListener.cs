@@ -66,10 +66,9 @@ namespace be.belvilio.draratro.businessconnector.tests.utils.xmlunit
 			}
 			if (global::java.lang.String.instancehelper_startsWith(global::java.lang.String.instancehelper_trim(value), "${regex=") && global::java.lang.String.instancehelper_endsWith(global::java.lang.String.instancehelper_trim(value), "}"))
 			{
-				string value4 = difference.getControlNodeDetail().getValue();
 				// Splits at the first '=' only, so the pattern may itself hold '='. "${regex=a=b}"
 				// gives "a=b}", then "a=b".
-				string[] parts = global::java.lang.String.instancehelper_split(value4, "=", 2);
+				string[] parts = global::java.lang.String.instancehelper_split(value, "=", 2);
 				if (parts.Length >= 2)
 				{
 					string text = parts[1];
