@@ -78,7 +78,7 @@ namespace be.belvilio.draratro.testsupport.junit.rules
             public virtual SystemPropertiesRule.PropertiesStep withProperty(string key, string value)
             {
                 this.props.put(key, value);
-                return (SystemPropertiesRule.PropertiesStep) this;
+                return this;
             }
 
             [MethodImpl(MethodImplOptions.NoInlining)]
